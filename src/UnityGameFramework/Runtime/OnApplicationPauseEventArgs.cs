@@ -1,9 +1,11 @@
 using GameFramework.Event;
 
-namespace GameFramework.Lua
+namespace UnityGameFramework.Runtime
 {
     public sealed class OnApplicationPauseEventArgs : GameEventArgs
     {
+        public static readonly int EventId = typeof(OnApplicationPauseEventArgs).GetHashCode();
+
         public OnApplicationPauseEventArgs(bool isPause)
         {
             IsPause = isPause;
@@ -19,7 +21,7 @@ namespace GameFramework.Lua
         {
             // Every instance shares the same type-based Id, which subscribers register under. The
             // value is only stable within a process.
-            get { return typeof(OnApplicationPauseEventArgs).GetHashCode(); }
+            get { return EventId; }
         }
     }
 }

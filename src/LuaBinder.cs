@@ -1,0 +1,18 @@
+using LuaInterface;
+
+/// <summary>
+/// Registers every wrap in the build on a Lua state.
+/// </summary>
+public static class LuaBinder
+{
+    public static void Bind(LuaState L)
+    {
+        System_ActivatorWrap.Register(L);
+        GameFramework_BaseEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_ShutdownTypeWrap.Register(L);
+        UnityGameFramework_Runtime_LuaComponentWrap.Register(L);
+        UnityGameFramework_Runtime_LuaDebugToolWrap.Register(L);
+        UnityGameFramework_Runtime_LuaEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_OnApplicationPauseEventArgsWrap.Register(L);
+    }
+}

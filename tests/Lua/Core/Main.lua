@@ -1,0 +1,75 @@
+-- Started by the tests through the start: each function exercises one job of the Lua core.
+local Runtime = UnityGameFramework.Runtime
+
+function Main()
+    started = true
+end
+
+function Add(a, b)
+    return a + b, "sum"
+end
+
+Calc = { base = 10 }
+function Calc:AddBase(n)
+    return self.base + n
+end
+
+function DoStringTable()
+    local t = GameEntry.Lua:DoString("return { answer = 42 }")
+    return t.answer
+end
+
+function DoFileRuns()
+    GameEntry.Lua:DoFile("Extra.lua")
+    return extraLoaded
+end
+
+function CallFunctionResults()
+    local r = GameEntry.Lua:CallFunction("Add", 2, 3)
+    return r[1], r[2]
+end
+
+function CallMethodResults()
+    local r = GameEntry.Lua:CallMethod("Calc", "AddBase", 5)
+    return r[1]
+end
+
+function GetFunctionResults()
+    local f = GameEntry.Lua:GetFunction("Add")
+    return f(1, 1), GameEntry.Lua:GetFunction("NoSuchFunction") == nil
+end
+
+function CollectGarbage()
+    local before = collectgarbage("count")
+    for i = 1, 1000 do local t = { i } end
+    GameEntry.Lua:LuaGC()
+    return collectgarbage("count") <= before + 1
+end
+
+function ActivatorCreates()
+    local args = System.Activator.CreateInstance(typeof(Runtime.LuaDebugTool))
+    return tostring(args)
+end
+
+function EventArgs()
+    local e = Runtime.LuaEventArgs.New(7, "x")
+    local p = Runtime.OnApplicationPauseEventArgs.New(true)
+    return e.Id, e.UserData, p.IsPause, p.Id == Runtime.OnApplicationPauseEventArgs.EventId
+end
+
+function DescribeTable()
+    local infos = Runtime.LuaDebugTool.getUserDataInfo({ a = 1, b = "two" })
+    return #infos, tostring(infos[1]), tostring(infos[2])
+end
+
+function ShutdownTypes()
+    local q = Runtime.ShutdownType.Quit
+    return tostring(q), q == Runtime.ShutdownType.Quit, q == Runtime.ShutdownType.IntToEnum(2), q ~= Runtime.ShutdownType.None
+end
+
+function WrongArguments()
+    local ok1, countError = pcall(GameEntry.Lua.DoString, GameEntry.Lua)
+    local ok2, typeError = pcall(GameEntry.Lua.DoString, GameEntry.Lua, {})
+    local ok3, ctorError = pcall(Runtime.LuaEventArgs.New)
+    return ok1 or ok2 or ok3, countError, typeError, ctorError
+end
