@@ -46,6 +46,7 @@ public static class Program
     public static GameObject Start(string luaFolder, params string[] procedureModules)
     {
         GameEntry.Shutdown(ShutdownType.Quit);
+        Application.streamingAssetsPath = luaFolder;
         GameObject gameFramework = new GameObject("GameFramework");
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
