@@ -48,6 +48,8 @@ public static class Program
         GameEntry.Shutdown(ShutdownType.Quit);
         Application.streamingAssetsPath = luaFolder;
         GameObject gameFramework = new GameObject("GameFramework");
+        gameFramework.AddComponent<LocationComponent>();
+        gameFramework.AddComponent<SDKComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();

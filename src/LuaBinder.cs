@@ -14,5 +14,9 @@ public static class LuaBinder
         UnityGameFramework_Runtime_LuaDebugToolWrap.Register(L);
         UnityGameFramework_Runtime_LuaEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_OnApplicationPauseEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_SDKComponentWrap.Register(L);
+        GameFramework_SDK_InitResultEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_LocationComponentWrap.Register(L);
+        UnityGameFramework_Runtime_TextureUtilityWrap.Register(L);
     }
 }

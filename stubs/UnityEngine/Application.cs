@@ -4,5 +4,8 @@ namespace UnityEngine
     public static class Application
     {
         public static string streamingAssetsPath;
+
+        // Where the game may write files: a folder under the system's temporary files.
+        public static string persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GamePersistentData");
     }
 }

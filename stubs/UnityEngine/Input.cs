@@ -1,0 +1,35 @@
+// Stand-in for the Unity engine: the device's location service, which never has a fix here.
+namespace UnityEngine
+{
+    public enum LocationServiceStatus
+    {
+        Stopped = 0,
+        Initializing = 1,
+        Running = 2,
+        Failed = 3,
+    }
+
+    public struct LocationInfo
+    {
+        public float latitude;
+        public float longitude;
+    }
+
+    public class LocationService
+    {
+        public LocationServiceStatus status
+        {
+            get { return LocationServiceStatus.Stopped; }
+        }
+
+        public LocationInfo lastData
+        {
+            get { return default(LocationInfo); }
+        }
+    }
+
+    public static class Input
+    {
+        public static readonly LocationService location = new LocationService();
+    }
+}
