@@ -49,7 +49,7 @@ return mark, wrap, function(info)
     local i = info
     repeat
       local s = i.set[key]
-      if s ~= nil then s(obj, value) return end
+      if s ~= nil then return s(obj, value) end
       if i.get[key] ~= nil then error(""property '"" .. tostring(key) .. ""' is read-only"", 2) end
       i = i.base
     until i == nil
