@@ -14,5 +14,19 @@ public static class LuaBinder
         UnityGameFramework_Runtime_LuaDebugToolWrap.Register(L);
         UnityGameFramework_Runtime_LuaEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_OnApplicationPauseEventArgsWrap.Register(L);
+        agsXMPP_Xml_Dom_NodeWrap.Register(L);
+        agsXMPP_Xml_Dom_ElementWrap.Register(L);
+        agsXMPP_protocol_Base_DirectionalElementWrap.Register(L);
+        agsXMPP_protocol_Base_ItemWrap.Register(L);
+        agsXMPP_protocol_Base_RosterItemWrap.Register(L);
+        agsXMPP_protocol_iq_roster_RosterItemWrap.Register(L);
+        agsXMPP_protocol_client_MessageWrap.Register(L);
+        agsXMPP_protocol_client_PresenceWrap.Register(L);
+        GameFramework_Xmpp_XmppLoginEventArgsWrap.Register(L);
+        GameFramework_Xmpp_XmppBindedEventArgsWrap.Register(L);
+        GameFramework_Xmpp_XmppCloseEventArgsWrap.Register(L);
+        GameFramework_Xmpp_XmppIqEventArgsWrap.Register(L);
+        GameFramework_Xmpp_XmppAuthErrorEventArgsWrap.Register(L);
+        GameFramework_Xmpp_XmppBindErrorEventArgsWrap.Register(L);
     }
 }
