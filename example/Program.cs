@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using GameFramework.Procedure;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 
@@ -11,6 +12,8 @@ using UnityGameFramework.Runtime;
 public static class Program
 {
     public const float FrameTime = 1f / 30f;
+
+    static IProcedureManager procedureManager;
 
     public static int Main(string[] args)
     {
@@ -36,28 +39,39 @@ public static class Program
         }
         finally
         {
-            GameEntry.Shutdown(ShutdownType.Quit);
+            Shutdown();
         }
     }
 
     /// <summary>
-    /// The scene's work and the start of Lua; what a previous start left is shut down first.
+    /// The scene's work and the start of Lua, then the procedures: one per module named, the first
+    /// started. What a previous start left is shut down first.
     /// </summary>
     public static GameObject Start(string luaFolder, params string[] procedureModules)
     {
-        GameEntry.Shutdown(ShutdownType.Quit);
+        Shutdown();
         Application.streamingAssetsPath = luaFolder;
         GameObject gameFramework = new GameObject("GameFramework");
         gameFramework.AddComponent<LocationComponent>();
         gameFramework.AddComponent<SDKComponent>();
+        gameFramework.AddComponent<UIComponent>();
+        gameFramework.AddComponent<LocalizationComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();
+        if (procedureModules.Length > 0)
+        {
+            ProcedureBase[] procedures = procedureModules.Select(name => (ProcedureBase)new ProcedureLuaAdapter(name)).ToArray();
+            procedureManager = new ProcedureManager();
+            procedureManager.Initialize(procedures);
+            procedureManager.StartProcedure(procedureModules[0]);
+        }
         return gameFramework;
     }
 
     /// <summary>
-    /// One frame: every framework component's Update, as the engine calls it.
+    /// One frame: every framework component's Update, as the engine calls it, then the current
+    /// procedure's.
     /// </summary>
     public static void Frame()
     {
@@ -66,6 +80,31 @@ public static class Program
         foreach (GameObject owner in GameEntry.Components.Select(c => c.gameObject).Distinct().ToArray())
         {
             owner.SendMessage("Update");
+        }
+        if (procedureManager != null)
+        {
+            procedureManager.Update(Time.deltaTime, Time.unscaledDeltaTime);
+        }
+    }
+
+    /// <summary>
+    /// The framework's shutdown: the current procedure leaves and every procedure is destroyed, then
+    /// GameEntry destroys the components.
+    /// </summary>
+    public static void Shutdown()
+    {
+        IProcedureManager manager = procedureManager;
+        procedureManager = null;
+        try
+        {
+            if (manager != null)
+            {
+                manager.Shutdown();
+            }
+        }
+        finally
+        {
+            GameEntry.Shutdown(ShutdownType.Quit);
         }
     }
 }

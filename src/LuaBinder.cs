@@ -18,5 +18,11 @@ public static class LuaBinder
         GameFramework_SDK_InitResultEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_LocationComponentWrap.Register(L);
         UnityGameFramework_Runtime_TextureUtilityWrap.Register(L);
+        GameFramework_Procedure_ProcedureBaseWrap.Register(L);
+        GameFramework_Procedure_ProcedureLuaAdapterWrap.Register(L);
+        UnityGameFramework_Runtime_UIComponentWrap.Register(L);
+        UnityGameFramework_Runtime_UIFormLogicLuaAdapterWrap.Register(L);
+        UnityGameFramework_Runtime_UIGroupHelperBaseWrap.Register(L);
+        UnityGameFramework_Runtime_LocalizationComponentWrap.Register(L);
     }
 }

@@ -22,7 +22,7 @@ public abstract class StartedTest : IDisposable
 
     public void Dispose()
     {
-        GameEntry.Shutdown(ShutdownType.Quit);
+        Program.Shutdown();
     }
 }
 

@@ -1,0 +1,28 @@
+// Stand-in for Game Framework: FsmState<T>, a state with its lifecycle hooks, known by its name.
+namespace GameFramework.Fsm
+{
+    public abstract class FsmState<T> where T : class
+    {
+        public string StateName { get; protected set; }
+
+        protected internal virtual void OnInit(IFsm<T> fsm)
+        {
+        }
+
+        protected internal virtual void OnEnter(IFsm<T> fsm)
+        {
+        }
+
+        protected internal virtual void OnUpdate(IFsm<T> fsm, float elapseSeconds, float realElapseSeconds)
+        {
+        }
+
+        protected internal virtual void OnLeave(IFsm<T> fsm, bool isShutdown)
+        {
+        }
+
+        protected internal virtual void OnDestroy(IFsm<T> fsm)
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine: UnityEngine.UI.Text, a label holding its text.
+namespace UnityEngine.UI
+{
+    public class Text : MonoBehaviour
+    {
+        public string text { get; set; }
+    }
+}
