@@ -32,5 +32,11 @@ public static class LuaBinder
         GameFramework_Xmpp_XmppIqEventArgsWrap.Register(L);
         GameFramework_Xmpp_XmppAuthErrorEventArgsWrap.Register(L);
         GameFramework_Xmpp_XmppBindErrorEventArgsWrap.Register(L);
+        GameFramework_Procedure_ProcedureBaseWrap.Register(L);
+        GameFramework_Procedure_ProcedureLuaAdapterWrap.Register(L);
+        UnityGameFramework_Runtime_UIComponentWrap.Register(L);
+        UnityGameFramework_Runtime_UIFormLogicLuaAdapterWrap.Register(L);
+        UnityGameFramework_Runtime_UIGroupHelperBaseWrap.Register(L);
+        UnityGameFramework_Runtime_LocalizationComponentWrap.Register(L);
     }
 }
