@@ -56,6 +56,7 @@ public static class Program
         gameFramework.AddComponent<SDKComponent>();
         gameFramework.AddComponent<UIComponent>();
         gameFramework.AddComponent<LocalizationComponent>();
+        gameFramework.AddComponent<NetworkComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();

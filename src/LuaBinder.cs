@@ -38,5 +38,11 @@ public static class LuaBinder
         UnityGameFramework_Runtime_UIFormLogicLuaAdapterWrap.Register(L);
         UnityGameFramework_Runtime_UIGroupHelperBaseWrap.Register(L);
         UnityGameFramework_Runtime_LocalizationComponentWrap.Register(L);
+        UnityGameFramework_Runtime_NetworkComponentWrap.Register(L);
+        GameFramework_Network_NetworkManager_NetworkChannelWrap.Register(L);
+        GameFramework_Network_PacketWrap.Register(L);
+        GameFramework_Network_NetworkChannelLuaHelper_LuaPacketWrap.Register(L);
+        GameFramework_Network_NetworkChannelProtobufLuaHelper_LuaPacketWrap.Register(L);
+        UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
     }
 }

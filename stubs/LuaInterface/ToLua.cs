@@ -21,6 +21,8 @@ namespace LuaInterface
             { typeof(UnityEngine.Rect), new[] { "x", "y", "width", "height" } },
         };
 
+        static readonly System.Text.Encoding strictUtf8 = new System.Text.UTF8Encoding(false, true);
+
         internal static bool IsStruct(Type t)
         {
             return structFields.ContainsKey(t);
@@ -54,7 +56,16 @@ namespace LuaInterface
                 case LuaType.Number:
                     return l.ToNumber(pos);
                 case LuaType.String:
-                    return l.ToString(pos, false);
+                    // A string that is not UTF-8 text (packed binary data) reaches C# as its bytes.
+                    byte[] bytes = l.ToBuffer(pos, false);
+                    try
+                    {
+                        return strictUtf8.GetString(bytes);
+                    }
+                    catch (System.Text.DecoderFallbackException)
+                    {
+                        return bytes;
+                    }
                 case LuaType.Table:
                     l.PushCopy(pos);
                     return new LuaTable(LuaState.Get(l.Handle), l.Ref(LuaRegistry.Index));
