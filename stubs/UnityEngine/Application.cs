@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: Application; the start points streamingAssetsPath at the game's files.
+// Stand-in for the Unity engine: Application and its callback delegate types; the start points
+// streamingAssetsPath at the game's files.
 namespace UnityEngine
 {
     public static class Application
@@ -7,5 +8,11 @@ namespace UnityEngine
 
         // Where the game may write files: a folder under the system's temporary files.
         public static string persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "GamePersistentData");
+
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public delegate void LowMemoryCallback();
+
+        public delegate void AdvertisingIdentifierCallback(string advertisingId, bool trackingEnabled, string errorMsg);
     }
 }

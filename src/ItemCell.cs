@@ -1,0 +1,6 @@
+/// <summary>
+/// One cell of a ScrollRectList.
+/// </summary>
+public class ItemCell
+{
+}
