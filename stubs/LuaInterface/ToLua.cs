@@ -93,6 +93,11 @@ namespace LuaInterface
             {
                 return Enum.ToObject(t, (long)(double)o);
             }
+            if (o is double && t == typeof(char))
+            {
+                // A char goes to Lua as its code, so a number comes back as one.
+                return (char)(double)o;
+            }
             if (o is double && t.IsPrimitive)
             {
                 return Convert.ChangeType(o, t);
