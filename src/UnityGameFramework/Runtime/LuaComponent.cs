@@ -26,6 +26,7 @@ namespace UnityGameFramework.Runtime
         {
             base.Awake();
             luaState = new LuaState();
+            DelegateFactory.Init();
             LuaBinder.Bind(luaState);
         }
 
