@@ -57,6 +57,7 @@ public static class Program
         gameFramework.AddComponent<UIComponent>();
         gameFramework.AddComponent<LocalizationComponent>();
         gameFramework.AddComponent<NetworkComponent>();
+        gameFramework.AddComponent<LocalstorageComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();

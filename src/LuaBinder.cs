@@ -44,5 +44,6 @@ public static class LuaBinder
         GameFramework_Network_NetworkChannelLuaHelper_LuaPacketWrap.Register(L);
         GameFramework_Network_NetworkChannelProtobufLuaHelper_LuaPacketWrap.Register(L);
         UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_LocalstorageComponentWrap.Register(L);
     }
 }
