@@ -58,6 +58,7 @@ public static class Program
         gameFramework.AddComponent<LocalizationComponent>();
         gameFramework.AddComponent<NetworkComponent>();
         gameFramework.AddComponent<LocalstorageComponent>();
+        gameFramework.AddComponent<TimerComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();

@@ -45,5 +45,6 @@ public static class LuaBinder
         GameFramework_Network_NetworkChannelProtobufLuaHelper_LuaPacketWrap.Register(L);
         UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_LocalstorageComponentWrap.Register(L);
+        UnityGameFramework_Runtime_TimerComponentWrap.Register(L);
     }
 }
