@@ -59,6 +59,7 @@ public static class Program
         gameFramework.AddComponent<NetworkComponent>();
         gameFramework.AddComponent<LocalstorageComponent>();
         gameFramework.AddComponent<TimerComponent>();
+        gameFramework.AddComponent<EntityComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();
@@ -73,8 +74,8 @@ public static class Program
     }
 
     /// <summary>
-    /// One frame: every framework component's Update, as the engine calls it, then the current
-    /// procedure's.
+    /// One frame: every framework component's Update, as the engine calls it, the running tweens,
+    /// then the current procedure's.
     /// </summary>
     public static void Frame()
     {
@@ -84,6 +85,7 @@ public static class Program
         {
             owner.SendMessage("Update");
         }
+        DG.Tweening.DOTween.ManualUpdate(Time.deltaTime, Time.unscaledDeltaTime);
         if (procedureManager != null)
         {
             procedureManager.Update(Time.deltaTime, Time.unscaledDeltaTime);

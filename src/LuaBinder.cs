@@ -46,5 +46,11 @@ public static class LuaBinder
         UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_LocalstorageComponentWrap.Register(L);
         UnityGameFramework_Runtime_TimerComponentWrap.Register(L);
+        UnityGameFramework_Runtime_EntityComponentWrap.Register(L);
+        UnityGameFramework_Runtime_EntityLogicWrap.Register(L);
+        UnityGameFramework_Runtime_LuaEntityLogicWrap.Register(L);
+        FogOfWarWrap.Register(L);
+        TargetParticleWrap.Register(L);
+        UnityGameFramework_Runtime_UIParticleComponentWrap.Register(L);
     }
 }

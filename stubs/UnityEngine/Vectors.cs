@@ -40,6 +40,19 @@ namespace UnityEngine
         {
             return string.Format("({0}, {1}, {2})", x, y, z);
         }
+
+        public static float Distance(Vector3 a, Vector3 b)
+        {
+            Vector3 d = a - b;
+            return (float)System.Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+        }
+
+        // The point the share t (clamped to 0..1) of the way from a to b.
+        public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+        {
+            t = t < 0f ? 0f : (t > 1f ? 1f : t);
+            return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+        }
     }
 
     public struct Vector4
