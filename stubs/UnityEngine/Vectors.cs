@@ -47,7 +47,7 @@ namespace UnityEngine
             return (float)System.Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
         }
 
-        // The point the share t (clamped to 0..1) of the way from a to b.
+        // The point at the share t (clamped to 0..1) of the way from a to b.
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
         {
             t = t < 0f ? 0f : (t > 1f ? 1f : t);

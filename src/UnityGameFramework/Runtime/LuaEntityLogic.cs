@@ -11,7 +11,6 @@ namespace UnityGameFramework.Runtime
     /// </summary>
     public class LuaEntityLogic : EntityLogic
     {
-        LuaFunction luaFunction;
         public LuaTable luaModule { get; set; }
         public string DebugInfo { get; set; }
         public string[] luaCompoentArray { get; set; }
@@ -22,13 +21,13 @@ namespace UnityGameFramework.Runtime
             {
                 return;
             }
-            luaFunction = luaModule.GetLuaFunction(name);
-            if (luaFunction != null)
+            LuaFunction hook = luaModule.GetLuaFunction(name);
+            if (hook != null)
             {
                 object[] selfAndArgs = new object[args.Length + 1];
                 selfAndArgs[0] = luaModule;
                 args.CopyTo(selfAndArgs, 1);
-                luaFunction.Call(selfAndArgs);
+                hook.Call(selfAndArgs);
             }
         }
 
