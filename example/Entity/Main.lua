@@ -26,6 +26,9 @@ function Main()
     E:ShowEntity(2, LuaEntityLogic, "Remora", "Fish", remora)
     print("EntityCount", E.EntityCount, "HasEntity(1)", E:HasEntity(1), "HasEntity('Remora')", E:HasEntity("Remora"),
         "#GetEntities('Shark')", #E:GetEntities("Shark"), "GetEntity(1) is the shark", E:GetEntity(1) == shark.logic.Entity)
+    shark.logic.DebugInfo, shark.logic.luaCompoentArray = "big one", { "Swim", "Bite" }
+    print("DebugInfo", shark.logic.DebugInfo, "luaCompoentArray", table.concat(shark.logic.luaCompoentArray, ","),
+        "luaModule is the shark", shark.logic.luaModule.name)
     E:AttachEntity(2, 1)
     print("GetParentEntity(2) is the shark", E:GetParentEntity(2) == shark.logic.Entity,
         "GetChildEntities(1)[1] is the remora", E:GetChildEntities(1)[1] == remora.logic.Entity)
@@ -50,5 +53,7 @@ function Main()
     print("TargetParticle", particle.target.x, particle.target.y, particle.target.z, particle.speed)
     local ui = System.Activator.CreateInstance(typeof(UnityGameFramework.Runtime.UIParticleComponent))
     ui.isOrthographic = true
+    ui:SetUIParticle(System.Activator.CreateInstance(typeof("UnityEngine.GameObject")))
+    ui:PlayUIParticle()
     print("UIParticleComponent", ui.isOrthographic)
 end
