@@ -59,6 +59,13 @@ public static class Program
         gameFramework.AddComponent<NetworkComponent>();
         gameFramework.AddComponent<LocalstorageComponent>();
         gameFramework.AddComponent<TimerComponent>();
+        gameFramework.AddComponent<ResourceComponent>();
+        gameFramework.AddComponent<DownloadComponent>();
+        gameFramework.AddComponent<SceneComponent>();
+        gameFramework.AddComponent<DataTableComponent>();
+        gameFramework.AddComponent<ConfigComponent>();
+        gameFramework.AddComponent<ObjectPoolComponent>();
+        gameFramework.AddComponent<DebuggerComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();

@@ -46,5 +46,18 @@ public static class LuaBinder
         UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_LocalstorageComponentWrap.Register(L);
         UnityGameFramework_Runtime_TimerComponentWrap.Register(L);
+        UnityGameFramework_Runtime_ResourceComponentWrap.Register(L);
+        GameFramework_Resource_LoadAssetCallbacksWrap.Register(L);
+        GameFramework_Resource_CheckVersionListResultWrap.Register(L);
+        UnityGameFramework_Runtime_VersionListUpdateFailureEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_ResourceUpdateSuccessEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_DownloadComponentWrap.Register(L);
+        UnityGameFramework_Runtime_DownloadSuccessEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_DownloadFailureEventArgsWrap.Register(L);
+        UnityGameFramework_Runtime_SceneComponentWrap.Register(L);
+        UnityGameFramework_Runtime_DataTableComponentWrap.Register(L);
+        UnityGameFramework_Runtime_ConfigComponentWrap.Register(L);
+        UnityGameFramework_Runtime_ObjectPoolComponentWrap.Register(L);
+        UnityGameFramework_Runtime_DebuggerComponentWrap.Register(L);
     }
 }

@@ -1,0 +1,9 @@
+namespace GameFramework.Config
+{
+    /// <summary>
+    /// The configuration asset for device models, set on ConfigComponent in the scene.
+    /// </summary>
+    public class DeviceModelConfig : UnityEngine.Object
+    {
+    }
+}
