@@ -3,15 +3,15 @@ local Scene, DataTable, ObjectPool, Debugger
 
 function Main()
     Scene, DataTable, ObjectPool, Debugger = GameEntry.Scene, GameEntry.DataTable, GameEntry.ObjectPool, GameEntry.Debugger
-    Scene:LoadScene("Assets/Scenes/Menu.unity")
-    print("scene name:", UnityGameFramework.Runtime.SceneComponent.GetSceneName("Assets/Scenes/Menu.unity"))
+    Scene:LoadScene("Assets/Scenes/Start.unity")
+    print("scene name:", SceneName("Assets/Scenes/Menu.unity"))
     print("loading:", table.concat(Scene:GetLoadingSceneAssetNames(), ","))
     GameEntry.Timer:AddTimer(40, 1, function()
         print("a frame later, loaded:", table.concat(Scene:GetLoadedSceneAssetNames(), ","))
     end)
     print("data table:", DataTables())
     print("object pool:", ObjectPools())
-    print("debugger window:", DebuggerWindow())
+    print("debugger window:", DebuggerWindow("Demo/Console"))
     print("build info:", pcall(function() GameEntry.Config:InitBuildInfo() end))
 end
 
@@ -60,12 +60,12 @@ function ObjectPools()
 end
 
 -- A new console window registered at a path and found there; a second one at the same path fails.
-function DebuggerWindow()
+function DebuggerWindow(path)
     local windowType = typeof("UnityGameFramework.Runtime.DebuggerComponent+ConsoleWindow")
     local window = System.Activator.CreateInstance(windowType)
-    Debugger:RegisterDebuggerWindow("Test/Console", window, "arg")
-    local again = pcall(function() Debugger:RegisterDebuggerWindow("Test/Console", System.Activator.CreateInstance(windowType)) end)
-    return Debugger:GetDebuggerWindow("Test/Console") == window, Debugger:GetDebuggerWindow("Test/None") == nil, again
+    Debugger:RegisterDebuggerWindow(path, window, "arg")
+    local again = pcall(function() Debugger:RegisterDebuggerWindow(path, System.Activator.CreateInstance(windowType)) end)
+    return Debugger:GetDebuggerWindow(path) == window, Debugger:GetDebuggerWindow("Test/None") == nil, again
 end
 
 function InitBuildInfo()
