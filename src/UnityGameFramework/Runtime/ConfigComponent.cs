@@ -15,8 +15,9 @@ namespace UnityGameFramework.Runtime
         public const string BuildInfoFileName = "BuildInfo.txt";
         public const string DefaultDictionaryFileName = "DefaultDictionary.txt";
 
-        GameFramework.Config.DeviceModelConfig m_DeviceModelConfig;
-        GameFramework.Config.BuildInfo m_BuildInfo;
+        // Set on the component in the scene; the start sets none.
+        GameFramework.Config.DeviceModelConfig deviceModelConfig;
+        GameFramework.Config.BuildInfo buildInfo;
 
         public GameObject UpdateResourceFormTemplate { get; set; }
 
@@ -26,12 +27,12 @@ namespace UnityGameFramework.Runtime
 
         public GameFramework.Config.DeviceModelConfig DeviceModelConfig
         {
-            get { return m_DeviceModelConfig; }
+            get { return deviceModelConfig; }
         }
 
         public GameFramework.Config.BuildInfo BuildInfo
         {
-            get { return m_BuildInfo; }
+            get { return buildInfo; }
         }
 
         /// <summary>
@@ -61,7 +62,7 @@ namespace UnityGameFramework.Runtime
                     launchWebUrl = line.Substring(split + 1).Trim();
                 }
             }
-            m_BuildInfo = new GameFramework.Config.BuildInfo(launchWebUrl);
+            buildInfo = new GameFramework.Config.BuildInfo(launchWebUrl);
         }
 
         /// <summary>
@@ -77,11 +78,11 @@ namespace UnityGameFramework.Runtime
         /// </summary>
         public string GetLaunchWebUrl()
         {
-            if (m_BuildInfo == null)
+            if (buildInfo == null)
             {
                 throw new GameFrameworkException("Build info is not initialized.");
             }
-            return m_BuildInfo.LaunchWebUrl;
+            return buildInfo.LaunchWebUrl;
         }
     }
 }

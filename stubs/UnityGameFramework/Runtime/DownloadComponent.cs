@@ -115,11 +115,7 @@ namespace UnityGameFramework.Runtime
                 double seconds = watch.Elapsed.TotalSeconds;
                 CurrentSpeed = seconds > 0 ? (float)(length / seconds) : 0f;
             }
-            catch (WebException)
-            {
-                File.Delete(temporaryPath);
-            }
-            catch (IOException)
+            catch (Exception)
             {
                 File.Delete(temporaryPath);
             }
