@@ -60,6 +60,13 @@ public static class Program
         gameFramework.AddComponent<LocalstorageComponent>();
         gameFramework.AddComponent<TimerComponent>();
         gameFramework.AddComponent<EntityComponent>();
+        gameFramework.AddComponent<ResourceComponent>();
+        gameFramework.AddComponent<DownloadComponent>();
+        gameFramework.AddComponent<SceneComponent>();
+        gameFramework.AddComponent<DataTableComponent>();
+        gameFramework.AddComponent<ConfigComponent>();
+        gameFramework.AddComponent<ObjectPoolComponent>();
+        gameFramework.AddComponent<DebuggerComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();
