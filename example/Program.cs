@@ -59,6 +59,7 @@ public static class Program
         gameFramework.AddComponent<NetworkComponent>();
         gameFramework.AddComponent<LocalstorageComponent>();
         gameFramework.AddComponent<TimerComponent>();
+        gameFramework.AddComponent<UnityGameFramework.Custom.LoopItemComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();
@@ -88,6 +89,8 @@ public static class Program
         {
             procedureManager.Update(Time.deltaTime, Time.unscaledDeltaTime);
         }
+        // The canvases render: UI graphics changed in the frame are rebuilt.
+        Canvas.ForceUpdateCanvases();
     }
 
     /// <summary>

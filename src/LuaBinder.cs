@@ -46,5 +46,16 @@ public static class LuaBinder
         UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_LocalstorageComponentWrap.Register(L);
         UnityGameFramework_Runtime_TimerComponentWrap.Register(L);
+        TableViewWrap.Register(L);
+        TableViewItemWrap.Register(L);
+        UnityEngine_UI_Extension_ScrollFlowWrap.Register(L);
+        UnityEngine_UI_LuaLineChartWrap.Register(L);
+        UnityGameFramework_Custom_LoopItemWrap.Register(L);
+        UnityGameFramework_Custom_LoopItemComponentWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_BindingTypeWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataBindingWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataCommandWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataItemBindingWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataItemCommandWrap.Register(L);
     }
 }

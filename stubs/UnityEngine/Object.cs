@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: UnityEngine.Object, whose == treats a destroyed object as null.
+// Stand-in for the Unity engine: UnityEngine.Object, whose == treats a destroyed object as null, and
+// Instantiate, which copies a GameObject with its components and children.
 namespace UnityEngine
 {
     public class Object
@@ -10,6 +11,21 @@ namespace UnityEngine
         internal bool IsDestroyed
         {
             get { return destroyed; }
+        }
+
+        // Copies a GameObject, or the GameObject of a component (giving the copy's component), with
+        // its components and children.
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return Instantiate(original, null);
+        }
+
+        public static T Instantiate<T>(T original, Transform parent) where T : Object
+        {
+            System.Collections.Generic.Dictionary<Object, Object> copies = new System.Collections.Generic.Dictionary<Object, Object>();
+            GameObject go = original as GameObject ?? ((Component)(Object)original).gameObject;
+            go.Instantiate(parent, copies);
+            return (T)copies[original];
         }
 
         public static void Destroy(Object obj)

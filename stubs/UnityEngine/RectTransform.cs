@@ -1,8 +1,11 @@
-// Stand-in for the Unity engine: RectTransform, declared with its ReapplyDrivenProperties delegate.
+// Stand-in for the Unity engine: RectTransform, the Transform of a UI object, with its size and its
+// ReapplyDrivenProperties delegate.
 namespace UnityEngine
 {
     public sealed class RectTransform : Transform
     {
         public delegate void ReapplyDrivenProperties(RectTransform driven);
+
+        public Vector2 sizeDelta { get; set; }
     }
 }

@@ -56,5 +56,20 @@ namespace UnityEngine
         {
             parent = p;
         }
+
+        public int GetSiblingIndex()
+        {
+            return parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
+        }
+
+        // Moves this child to the end of its parent's children, where it is drawn last (in front).
+        public void SetAsLastSibling()
+        {
+            if (parentTransform != null)
+            {
+                parentTransform.children.Remove(this);
+                parentTransform.children.Add(this);
+            }
+        }
     }
 }

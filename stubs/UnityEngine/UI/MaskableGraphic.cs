@@ -1,7 +1,7 @@
-// Stand-in for Unity UI: MaskableGraphic, the base of UI graphics such as LuaLineChart; declared only.
+// Stand-in for Unity UI: MaskableGraphic, the base of UI graphics such as LuaLineChart; a Graphic (no masking).
 namespace UnityEngine.UI
 {
-    public class MaskableGraphic : MonoBehaviour
+    public class MaskableGraphic : Graphic
     {
     }
 }
