@@ -79,11 +79,12 @@ public class WidgetTests : StartedTest
     public void AScrollFlowOrdersItsItemsByTheCurvesAndADragMovesThem()
     {
         ScrollFlow flow = Flow();
-        ScrollFlow_Item[] items = flow.GetComponentsInChildren<ScrollFlow_Item>(true);
-        object[] started = Call("StartFlow", flow);
+        // Lua sets the items last child first.
+        ScrollFlow_Item[] items = flow.GetComponentsInChildren<ScrollFlow_Item>(true).Reverse().ToArray();
+        object[] started = Call("StartFlow", flow, items);
         Assert.Equal(new object[] { true, -60.0, 1.0, 1.0 }, started.Select(o => o is double ? System.Math.Round((double)o, 3) : o));
         Assert.Equal(new[] { -60f, 0f, 60f }, items.Select(i => (float)System.Math.Round(i.transform.localPosition.x, 3)));
-        Assert.Equal(new[] { "Card0", "Card2", "Card1" }, Enumerable.Range(0, 3).Select(i => flow.transform.GetChild(i).name));
+        Assert.Equal(new[] { "Card2", "Card0", "Card1" }, Enumerable.Range(0, 3).Select(i => flow.transform.GetChild(i).name));
         Assert.Equal(0.676f, items[0].transform.localScale.x, 3);
 
         Program.Frame();
@@ -91,7 +92,7 @@ public class WidgetTests : StartedTest
         Assert.Equal(true, dragged[0]);
         Assert.Equal(2.0, dragged[1]);
         Assert.Equal(new[] { 0f, 60f, -60f }, items.Select(i => (float)System.Math.Round(i.transform.localPosition.x, 3)));
-        Assert.Equal("Card0", flow.transform.GetChild(2).name);
+        Assert.Equal("Card2", flow.transform.GetChild(2).name);
         Assert.Equal(1f, items[0].GetComponent<CanvasGroup>().alpha, 3);
     }
 

@@ -28,6 +28,11 @@ namespace LuaInterface
             return structFields.ContainsKey(t);
         }
 
+        static bool IsList(Type t)
+        {
+            return t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>);
+        }
+
         static Lua Of(IntPtr L)
         {
             return Lua.FromIntPtr(L);
@@ -139,6 +144,16 @@ namespace LuaInterface
                 }
                 return array;
             }
+            if (table != null && IsList(t))
+            {
+                // A list went to Lua as a table, so a table comes back as a list.
+                IList list = (IList)Activator.CreateInstance(t);
+                foreach (object item in table.ToArray())
+                {
+                    list.Add(ChangeType(item, t.GetGenericArguments()[0]));
+                }
+                return list;
+            }
             if (t == typeof(byte[]) && o is string)
             {
                 return System.Text.Encoding.UTF8.GetBytes((string)o);
@@ -170,7 +185,7 @@ namespace LuaInterface
             {
                 return type == LuaType.String;
             }
-            if (t == typeof(LuaTable) || IsStruct(t) || t.IsArray)
+            if (t == typeof(LuaTable) || IsStruct(t) || t.IsArray || IsList(t))
             {
                 return type == LuaType.Table;
             }

@@ -37,7 +37,8 @@ function DelThenAdd(view)
     return deleted, afterDel, added, afterAdd
 end
 
-function StartFlow(flow)
+function StartFlow(flow, items)
+    flow.Items = items
     flow.Width = 100
     flow.StartValue = 0.2
     flow.AddValue = 0.3

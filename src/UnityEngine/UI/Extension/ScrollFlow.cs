@@ -34,18 +34,20 @@ namespace UnityEngine.UI.Extension
         public List<ScrollFlow_Item> Items = new List<ScrollFlow_Item>();
 
         /// <summary>
-        /// Takes the ScrollFlow_Item children, in child order, as the items and places them from
-        /// StartValue on, AddValue apart.
+        /// Places the items from StartValue on, AddValue apart; with no items set, the
+        /// ScrollFlow_Item children are taken, in child order.
         /// </summary>
         public void Refresh()
         {
-            Items.Clear();
-            for (int i = 0; i < transform.childCount; i++)
+            if (Items.Count == 0)
             {
-                ScrollFlow_Item item = transform.GetChild(i).GetComponent<ScrollFlow_Item>();
-                if (item != null)
+                for (int i = 0; i < transform.childCount; i++)
                 {
-                    Items.Add(item);
+                    ScrollFlow_Item item = transform.GetChild(i).GetComponent<ScrollFlow_Item>();
+                    if (item != null)
+                    {
+                        Items.Add(item);
+                    }
                 }
             }
             for (int i = 0; i < Items.Count; i++)
