@@ -70,7 +70,6 @@ public class WidgetTests : StartedTest
         TableView view = Table(out RectTransform content);
         Call("InitTable", view, view.GetComponent<ScrollRect>(), content, UIObject("Row", null), 10);
         Assert.Equal(new object[] { "2,3", 9.0, "0,1,2,3", 10.0 }, Call("DelThenAdd", view));
-        view.viewCount = 4;
         Call("InitTable", view, view.GetComponent<ScrollRect>(), content, UIObject("Row", null), 3);
         Assert.Equal(3, Enumerable.Range(0, content.childCount).Count(i => content.GetChild(i).gameObject.activeSelf));
     }
@@ -144,8 +143,7 @@ public class WidgetTests : StartedTest
     [Fact]
     public void WrongCallsRaiseLuaErrors()
     {
-        TableView view = Table(out RectTransform content);
-        view.content = content;
+        TableView view = Table(out _);
         object[] r = Call("Errors", view, Flow(), UIObject("Chart", null).AddComponent<LuaLineChart>(), Template());
         Assert.Contains("bad argument #2 (UnityEngine.UI.ScrollRect expected, got userdata)", (string)r[0]);
         Assert.Contains("bad argument #2 (UnityEngine.EventSystems.PointerEventData expected, got userdata)", (string)r[1]);

@@ -57,11 +57,6 @@ namespace UnityEngine
             parent = p;
         }
 
-        public int GetSiblingIndex()
-        {
-            return parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-        }
-
         // Moves this child to the end of its parent's children, where it is drawn last (in front).
         public void SetAsLastSibling()
         {

@@ -15,8 +15,6 @@ namespace UnityEngine.UI
             Canvas.willRenderCanvases += RebuildDirty;
         }
 
-        public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
-
         /// <summary>
         /// The mesh of the last rebuild (null before the first).
         /// </summary>

@@ -23,11 +23,6 @@ namespace UnityEngine.UI
             get { return vertices.Count; }
         }
 
-        public int currentIndexCount
-        {
-            get { return indices.Count; }
-        }
-
         public void Clear()
         {
             vertices.Clear();
