@@ -15,11 +15,6 @@ namespace UnityEngine
 
         // Copies a GameObject, or the GameObject of a component (giving the copy's component), with
         // its components and children.
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            return Instantiate(original, null);
-        }
-
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
             System.Collections.Generic.Dictionary<Object, Object> copies = new System.Collections.Generic.Dictionary<Object, Object>();
