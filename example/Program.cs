@@ -67,6 +67,7 @@ public static class Program
         gameFramework.AddComponent<ConfigComponent>();
         gameFramework.AddComponent<ObjectPoolComponent>();
         gameFramework.AddComponent<DebuggerComponent>();
+        gameFramework.AddComponent<UnityGameFramework.Custom.LoopItemComponent>();
         LuaComponent lua = gameFramework.AddComponent<LuaComponent>();
         lua.SearchPath = luaFolder;
         lua.Initialization();
@@ -97,6 +98,8 @@ public static class Program
         {
             procedureManager.Update(Time.deltaTime, Time.unscaledDeltaTime);
         }
+        // The canvases render: UI graphics changed in the frame are rebuilt.
+        Canvas.ForceUpdateCanvases();
     }
 
     /// <summary>

@@ -65,5 +65,16 @@ public static class LuaBinder
         UnityGameFramework_Runtime_ConfigComponentWrap.Register(L);
         UnityGameFramework_Runtime_ObjectPoolComponentWrap.Register(L);
         UnityGameFramework_Runtime_DebuggerComponentWrap.Register(L);
+        TableViewWrap.Register(L);
+        TableViewItemWrap.Register(L);
+        UnityEngine_UI_Extension_ScrollFlowWrap.Register(L);
+        UnityEngine_UI_LuaLineChartWrap.Register(L);
+        UnityGameFramework_Custom_LoopItemWrap.Register(L);
+        UnityGameFramework_Custom_LoopItemComponentWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_BindingTypeWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataBindingWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataCommandWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataItemBindingWrap.Register(L);
+        UnityGameFramework_Runtime_MVVM_DataItemCommandWrap.Register(L);
     }
 }

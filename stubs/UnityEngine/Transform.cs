@@ -56,5 +56,15 @@ namespace UnityEngine
         {
             parent = p;
         }
+
+        // Moves this child to the end of its parent's children, where it is drawn last (in front).
+        public void SetAsLastSibling()
+        {
+            if (parentTransform != null)
+            {
+                parentTransform.children.Remove(this);
+                parentTransform.children.Add(this);
+            }
+        }
     }
 }
