@@ -83,7 +83,7 @@ public static class Program
 
     /// <summary>
     /// One frame: every framework component's Update, as the engine calls it, the running tweens,
-    /// then the current procedure's.
+    /// the current procedure's, then the canvases render.
     /// </summary>
     public static void Frame()
     {

@@ -1,4 +1,4 @@
--- The widgets from the start alone: Example.exe tests/Lua/WidgetsDemo 2. The start has no scene and
+-- The widgets from the start alone: Example.exe example/Widgets 2. The start has no scene and
 -- Lua has no AddComponent, so the widgets are made bare through System.Activator (not on a
 -- GameObject); the item templates are real GameObjects. The scroll flow needs a GameObject with
 -- children, so the tests show it (tests/Lua/Widgets, handed over by the test).
