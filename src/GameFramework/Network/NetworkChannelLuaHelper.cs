@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using GameFramework.Lua;
 using LuaInterface;
 
 namespace GameFramework.Network
@@ -69,15 +70,7 @@ namespace GameFramework.Network
 
         object[] Call(string functionName, params object[] args)
         {
-            LuaFunction function = luaHelper.GetLuaFunction(functionName);
-            if (function == null)
-            {
-                return new object[0];
-            }
-            object[] callArgs = new object[args.Length + 1];
-            callArgs[0] = luaHelper;
-            args.CopyTo(callArgs, 1);
-            return function.Call(callArgs);
+            return LuaModule.CallIfPresent(luaHelper, functionName, args);
         }
 
         static object Result(object[] results, int index)

@@ -1,3 +1,4 @@
+using GameFramework.Lua;
 using GameFramework.UI.Extension;
 using LuaInterface;
 using UnityEngine;
@@ -95,18 +96,7 @@ namespace UnityGameFramework.Custom
 
         void CallSelf(string name, params object[] args)
         {
-            if (self == null)
-            {
-                return;
-            }
-            LuaFunction function = self.GetLuaFunction(name);
-            if (function != null)
-            {
-                object[] callArgs = new object[args.Length + 1];
-                callArgs[0] = self;
-                args.CopyTo(callArgs, 1);
-                function.Call(callArgs);
-            }
+            LuaModule.CallIfPresent(self, name, args);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using GameFramework;
+using GameFramework.Lua;
 using LuaInterface;
 
 namespace UnityGameFramework.Runtime
@@ -90,11 +91,7 @@ namespace UnityGameFramework.Runtime
             {
                 throw new GameFrameworkException(string.Format("Lua table '{0}' is invalid.", tableName));
             }
-            LuaFunction func = CheckFunction(tableName + "." + methodName);
-            object[] callArgs = new object[args.Length + 1];
-            callArgs[0] = table;
-            args.CopyTo(callArgs, 1);
-            return func.Call(callArgs);
+            return LuaModule.Call(CheckFunction(tableName + "." + methodName), table, args);
         }
 
         LuaFunction CheckFunction(string funcName)

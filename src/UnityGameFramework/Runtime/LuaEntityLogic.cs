@@ -1,4 +1,5 @@
 using DG.Tweening;
+using GameFramework.Lua;
 using LuaInterface;
 using UnityEngine;
 
@@ -17,18 +18,7 @@ namespace UnityGameFramework.Runtime
 
         void CallLua(string name, params object[] args)
         {
-            if (luaModule == null)
-            {
-                return;
-            }
-            LuaFunction hook = luaModule.GetLuaFunction(name);
-            if (hook != null)
-            {
-                object[] selfAndArgs = new object[args.Length + 1];
-                selfAndArgs[0] = luaModule;
-                args.CopyTo(selfAndArgs, 1);
-                hook.Call(selfAndArgs);
-            }
+            LuaModule.CallIfPresent(luaModule, name, args);
         }
 
         protected internal override void OnInit(object userData)

@@ -1,4 +1,5 @@
 using System;
+using GameFramework.Lua;
 using GameFramework.SDK;
 using LuaInterface;
 using PlatformSDK;
@@ -28,14 +29,7 @@ namespace UnityGameFramework.Runtime
 
         void CallLua(string name, params object[] args)
         {
-            LuaFunction func = luaModule != null ? luaModule.GetLuaFunction(name) : null;
-            if (func != null)
-            {
-                object[] callArgs = new object[args.Length + 1];
-                callArgs[0] = luaModule;
-                args.CopyTo(callArgs, 1);
-                func.Call(callArgs);
-            }
+            LuaModule.CallIfPresent(luaModule, name, args);
         }
 
         public void Login()
