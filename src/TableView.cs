@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityGameFramework.Runtime;
 
 /// <summary>
 /// A list or grid over a ScrollRect: dataCount data slots, of which the first viewCount are shown by
@@ -123,12 +124,7 @@ public class TableView : MonoBehaviour
         int shown = Math.Min(viewCount, dataCount);
         while (items.Count < shown)
         {
-            GameObject go = Instantiate(itemPrefab, content);
-            TableViewItem item = go.GetComponent<TableViewItem>();
-            if (item == null)
-            {
-                item = go.AddComponent<TableViewItem>();
-            }
+            TableViewItem item = Instantiate(itemPrefab, content).GetOrAddComponent<TableViewItem>();
             item.Index = -1;
             items.Add(item);
         }

@@ -46,13 +46,7 @@ namespace UnityGameFramework.Custom
             }
             else
             {
-                GameObject instance = Instantiate(go, go.transform.parent);
-                LoopItem loopItem = instance.GetComponent<LoopItem>();
-                if (loopItem == null)
-                {
-                    loopItem = instance.AddComponent<LoopItem>();
-                }
-                item = loopItem;
+                item = Instantiate(go, go.transform.parent).GetOrAddComponent<LoopItem>();
             }
             item.Init(++serialId, assetName, kept == null, userData);
             shownItems.Add(item);

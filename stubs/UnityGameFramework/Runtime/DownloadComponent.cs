@@ -102,13 +102,8 @@ namespace UnityGameFramework.Runtime
                 using (Stream body = response.GetResponseStream())
                 using (FileStream file = new FileStream(temporaryPath, FileMode.Create, FileAccess.Write, FileShare.None, Math.Max(FlushSize, 1)))
                 {
-                    byte[] buffer = new byte[4096];
-                    int read;
-                    while ((read = body.Read(buffer, 0, buffer.Length)) > 0)
-                    {
-                        file.Write(buffer, 0, read);
-                        length += read;
-                    }
+                    body.CopyTo(file);
+                    length = file.Length;
                 }
                 File.Delete(task.DownloadPath);
                 File.Move(temporaryPath, task.DownloadPath);

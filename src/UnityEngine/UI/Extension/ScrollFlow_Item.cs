@@ -1,3 +1,5 @@
+using UnityGameFramework.Runtime;
+
 namespace UnityEngine.UI.Extension
 {
     /// <summary>
@@ -20,12 +22,7 @@ namespace UnityEngine.UI.Extension
             transform.localPosition = new Vector3(flow.GetPosition(value), position.y, position.z);
             float scale = flow.GetScale(value);
             transform.localScale = new Vector3(scale, scale, 1f);
-            CanvasGroup group = GetComponent<CanvasGroup>();
-            if (group == null)
-            {
-                group = gameObject.AddComponent<CanvasGroup>();
-            }
-            group.alpha = flow.GetApa(value);
+            gameObject.GetOrAddComponent<CanvasGroup>().alpha = flow.GetApa(value);
         }
     }
 }
