@@ -118,9 +118,6 @@ namespace UnityEngine
     // There is no display: the screen is blank, transparent black.
     public static class Screen
     {
-        public static int width = 1280;
-        public static int height = 720;
-
         internal static Color GetPixel(int x, int y)
         {
             return default(Color);

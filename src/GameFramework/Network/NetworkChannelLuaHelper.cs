@@ -29,7 +29,7 @@ namespace GameFramework.Network
 
         public int PacketHeaderLength
         {
-            get { return Convert.ToInt32(Result(Call("PacketHeaderLength"), 0) ?? 0); }
+            get { return Convert.ToInt32(Result(Call("PacketHeaderLength"), 0)); }
         }
 
         public byte[] Serialize(Packet packet)
@@ -43,7 +43,7 @@ namespace GameFramework.Network
         {
             object[] results = Call("DeserializePacketHeader", header);
             customErrorData = Result(results, 1);
-            return Convert.ToInt32(Result(results, 0) ?? 0);
+            return Convert.ToInt32(Result(results, 0));
         }
 
         public Packet DeserializePacket(byte[] header, byte[] body, out object customErrorData)

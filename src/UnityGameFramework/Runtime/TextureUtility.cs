@@ -203,23 +203,29 @@ namespace UnityGameFramework.Runtime
             return Filter(texture, c => new Color(1f - c.r, 1f - c.g, 1f - c.b, c.a));
         }
 
-        /// <summary>
-        /// Each pixelSize x pixelSize block takes the colour of its first pixel.
-        /// </summary>
-        public static Texture2D SetPixelate(Texture2D texture, int pixelSize)
+        // Sets each pixel to pixel(x, y), read from the texture as it was.
+        static Texture2D MapPixels(Texture2D texture, Func<int, int, Color> pixel)
         {
-            Color[] colors = texture.GetPixels();
-            int size = Math.Max(pixelSize, 1);
+            Color[] colors = new Color[texture.width * texture.height];
             for (int y = 0; y < texture.height; y++)
             {
                 for (int x = 0; x < texture.width; x++)
                 {
-                    colors[y * texture.width + x] = texture.GetPixel(x - x % size, y - y % size);
+                    colors[y * texture.width + x] = pixel(x, y);
                 }
             }
             texture.SetPixels(colors);
             texture.Apply();
             return texture;
+        }
+
+        /// <summary>
+        /// Each pixelSize x pixelSize block takes the colour of its first pixel.
+        /// </summary>
+        public static Texture2D SetPixelate(Texture2D texture, int pixelSize)
+        {
+            int size = Math.Max(pixelSize, 1);
+            return MapPixels(texture, (x, y) => texture.GetPixel(x - x % size, y - y % size));
         }
 
         /// <summary>
@@ -228,41 +234,24 @@ namespace UnityGameFramework.Runtime
         public static Texture2D SetFoggy(Texture2D texture)
         {
             System.Random random = new System.Random();
-            Color[] colors = texture.GetPixels();
-            for (int y = 0; y < texture.height; y++)
-            {
-                for (int x = 0; x < texture.width; x++)
-                {
-                    colors[y * texture.width + x] = texture.GetPixel(x + random.Next(-2, 3), y + random.Next(-2, 3));
-                }
-            }
-            texture.SetPixels(colors);
-            texture.Apply();
-            return texture;
+            return MapPixels(texture, (x, y) => texture.GetPixel(x + random.Next(-2, 3), y + random.Next(-2, 3)));
         }
 
         // Applies a 3x3 kernel to the colour channels; the alpha stays.
         static Texture2D Convolve(Texture2D texture, float[] kernel, float offset)
         {
-            Color[] colors = texture.GetPixels();
-            for (int y = 0; y < texture.height; y++)
+            return MapPixels(texture, (x, y) =>
             {
-                for (int x = 0; x < texture.width; x++)
+                float r = offset, g = offset, b = offset;
+                for (int k = 0; k < 9; k++)
                 {
-                    float r = offset, g = offset, b = offset;
-                    for (int k = 0; k < 9; k++)
-                    {
-                        Color n = texture.GetPixel(x + k % 3 - 1, y + k / 3 - 1);
-                        r += n.r * kernel[k];
-                        g += n.g * kernel[k];
-                        b += n.b * kernel[k];
-                    }
-                    colors[y * texture.width + x] = new Color(Clamp01(r), Clamp01(g), Clamp01(b), texture.GetPixel(x, y).a);
+                    Color n = texture.GetPixel(x + k % 3 - 1, y + k / 3 - 1);
+                    r += n.r * kernel[k];
+                    g += n.g * kernel[k];
+                    b += n.b * kernel[k];
                 }
-            }
-            texture.SetPixels(colors);
-            texture.Apply();
-            return texture;
+                return new Color(Clamp01(r), Clamp01(g), Clamp01(b), texture.GetPixel(x, y).a);
+            });
         }
 
         public static Texture2D SetSoft(Texture2D texture)
