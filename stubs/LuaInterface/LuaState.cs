@@ -56,23 +56,15 @@ return mark, wrap, function(info)
     error(""field or property '"" .. tostring(key) .. ""' does not exist"", 2)
   end
   setmetatable(info.cls, { __index = function(t, key)
-    local i = info
-    repeat
-      local g = i.get[key]
-      if g ~= nil then return g() end
-      i = i.base
-      if i ~= nil then
-        local v = rawget(i.cls, key)
-        if v ~= nil then return v end
-      end
-    until i == nil
+    local v, g = lookup(info, key)
+    if g ~= nil then return g() end
+    return v
   end })
   return meta
 end";
 
         class ClassInfo
         {
-            public Type Type;
             public Type BaseType;
             public int InfoRef;
             public int MetaRef;
@@ -167,7 +159,6 @@ end";
         internal KeraLua.LuaFunction Keep(LuaCSFunction func)
         {
             KeraLua.LuaFunction f = new KeraLua.LuaFunction(func.Invoke);
-            keepAlive.Add(func);
             keepAlive.Add(f);
             return f;
         }
@@ -191,7 +182,6 @@ end";
         ClassInfo NewClassInfo(Type type)
         {
             ClassInfo info = new ClassInfo();
-            info.Type = type;
             lua.NewTable();
             if (type == null)
             {
@@ -456,10 +446,11 @@ end";
         }
 
         // Runs the function on top of the stack with nargs arguments above it and returns all its
-        // results; a Lua error becomes a LuaException with Lua's message.
-        internal object[] PCall(Lua l, int oldTop, int nargs)
+        // results; a Lua error, or a chunk that did not load (loaded), becomes a LuaException with
+        // Lua's message.
+        internal object[] PCall(Lua l, int oldTop, int nargs, LuaStatus loaded = LuaStatus.OK)
         {
-            if (l.PCall(nargs, -1, 0) != LuaStatus.OK)
+            if (loaded != LuaStatus.OK || l.PCall(nargs, -1, 0) != LuaStatus.OK)
             {
                 string msg = l.ToString(-1);
                 l.SetTop(oldTop);
@@ -478,13 +469,7 @@ end";
         public object[] DoString(string chunk, string chunkName = "chunk")
         {
             int top = lua.GetTop();
-            if (lua.LoadString(chunk, chunkName) != LuaStatus.OK)
-            {
-                string msg = lua.ToString(-1);
-                lua.SetTop(top);
-                throw new LuaException(msg);
-            }
-            return PCall(lua, top, 0);
+            return PCall(lua, top, 0, lua.LoadString(chunk, chunkName));
         }
 
         public object[] DoFile(string fileName)
@@ -495,13 +480,7 @@ end";
                 throw new LuaException(string.Format("cannot open {0}", fileName));
             }
             int top = lua.GetTop();
-            if (lua.LoadFile(path) != LuaStatus.OK)
-            {
-                string msg = lua.ToString(-1);
-                lua.SetTop(top);
-                throw new LuaException(msg);
-            }
-            return PCall(lua, top, 0);
+            return PCall(lua, top, 0, lua.LoadFile(path));
         }
 
         string FindFile(string fileName)

@@ -11,17 +11,22 @@ namespace LuaInterface
     public static class ToLua
     {
         // Engine value types travel as plain tables with these fields.
-        static readonly Dictionary<Type, string[]> structFields = new Dictionary<Type, string[]>
+        static readonly Dictionary<Type, FieldInfo[]> structFields = new Dictionary<Type, FieldInfo[]>
         {
-            { typeof(UnityEngine.Vector2), new[] { "x", "y" } },
-            { typeof(UnityEngine.Vector3), new[] { "x", "y", "z" } },
-            { typeof(UnityEngine.Vector4), new[] { "x", "y", "z", "w" } },
-            { typeof(UnityEngine.Quaternion), new[] { "x", "y", "z", "w" } },
-            { typeof(UnityEngine.Color), new[] { "r", "g", "b", "a" } },
-            { typeof(UnityEngine.Rect), new[] { "x", "y", "width", "height" } },
+            { typeof(UnityEngine.Vector2), Fields(typeof(UnityEngine.Vector2), "x", "y") },
+            { typeof(UnityEngine.Vector3), Fields(typeof(UnityEngine.Vector3), "x", "y", "z") },
+            { typeof(UnityEngine.Vector4), Fields(typeof(UnityEngine.Vector4), "x", "y", "z", "w") },
+            { typeof(UnityEngine.Quaternion), Fields(typeof(UnityEngine.Quaternion), "x", "y", "z", "w") },
+            { typeof(UnityEngine.Color), Fields(typeof(UnityEngine.Color), "r", "g", "b", "a") },
+            { typeof(UnityEngine.Rect), Fields(typeof(UnityEngine.Rect), "x", "y", "width", "height") },
         };
 
         static readonly System.Text.Encoding strictUtf8 = new System.Text.UTF8Encoding(false, true);
+
+        static FieldInfo[] Fields(Type t, params string[] names)
+        {
+            return Array.ConvertAll(names, t.GetField);
+        }
 
         internal static bool IsStruct(Type t)
         {
@@ -126,11 +131,11 @@ namespace LuaInterface
             if (table != null && IsStruct(t))
             {
                 object value = Activator.CreateInstance(t);
-                foreach (string name in structFields[t])
+                foreach (FieldInfo field in structFields[t])
                 {
-                    object field = table[name];
-                    float f = field is double ? (float)(double)field : (t == typeof(UnityEngine.Color) && name == "a" ? 1f : 0f);
-                    t.GetField(name).SetValue(value, f);
+                    object v = table[field.Name];
+                    float f = v is double ? (float)(double)v : (t == typeof(UnityEngine.Color) && field.Name == "a" ? 1f : 0f);
+                    field.SetValue(value, f);
                 }
                 return value;
             }
@@ -297,34 +302,24 @@ namespace LuaInterface
             return l.ToBuffer(pos, false);
         }
 
-        static T[] CheckArray<T>(IntPtr L, int pos)
-        {
-            Lua l = Of(L);
-            if (l.Type(pos) != LuaType.Table)
-            {
-                throw ArgError(l, pos, LuaMisc.GetTypeName(typeof(T[])));
-            }
-            return (T[])ChangeType(ToObject(l, pos), typeof(T[]));
-        }
-
         public static string[] CheckStringArray(IntPtr L, int pos)
         {
-            return CheckArray<string>(L, pos);
+            return CheckObject<string[]>(L, pos);
         }
 
         public static object[] CheckObjectArray(IntPtr L, int pos)
         {
-            return CheckArray<object>(L, pos);
+            return CheckObject<object[]>(L, pos);
         }
 
         public static T[] CheckStructArray<T>(IntPtr L, int pos) where T : struct
         {
-            return CheckArray<T>(L, pos);
+            return CheckObject<T[]>(L, pos);
         }
 
         public static object[] ToObjectArray(IntPtr L, int pos)
         {
-            LuaTable table = ToObject(Of(L), pos) as LuaTable;
+            LuaTable table = ToLuaTable(L, pos);
             return table != null ? table.ToArray() : null;
         }
 
@@ -402,10 +397,10 @@ namespace LuaInterface
             else if (IsStruct(t))
             {
                 l.NewTable();
-                foreach (string name in structFields[t])
+                foreach (FieldInfo field in structFields[t])
                 {
-                    l.PushNumber((float)t.GetField(name).GetValue(o));
-                    l.SetField(-2, name);
+                    l.PushNumber((float)field.GetValue(o));
+                    l.SetField(-2, field.Name);
                 }
             }
             else if (o is IList && !(t.IsEnum))
@@ -427,46 +422,6 @@ namespace LuaInterface
         public static void Push(IntPtr L, object o)
         {
             Push(Of(L), o);
-        }
-
-        public static void Push(IntPtr L, Array o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, Enum o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, Delegate o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, LuaBaseRef o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, UnityEngine.Object o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, UnityEngine.Vector3 o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, UnityEngine.Color o)
-        {
-            Push(Of(L), (object)o);
-        }
-
-        public static void Push(IntPtr L, IEnumerator o)
-        {
-            Push(Of(L), (object)o);
         }
 
         public static void PushObject(IntPtr L, object o)
