@@ -8,11 +8,6 @@ namespace UnityEngine
 
         public virtual string name { get; set; }
 
-        internal bool IsDestroyed
-        {
-            get { return destroyed; }
-        }
-
         // Copies a GameObject, or the GameObject of a component (giving the copy's component), with
         // its components and children.
         public static T Instantiate<T>(T original, Transform parent) where T : Object

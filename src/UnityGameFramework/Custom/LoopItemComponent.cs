@@ -79,12 +79,11 @@ namespace UnityGameFramework.Custom
             {
                 item.OnUpdate(Time.deltaTime, Time.unscaledDeltaTime);
             }
-            releaseTime += Time.unscaledDeltaTime;
-            if (releaseTime < InstanceAutoReleaseInterval)
+            if (time - releaseTime < InstanceAutoReleaseInterval)
             {
                 return;
             }
-            releaseTime = 0f;
+            releaseTime = time;
             foreach (KeptItem kept in keptItems.FindAll(k => time - k.Since >= InstanceExpireTime))
             {
                 keptItems.Remove(kept);

@@ -371,14 +371,7 @@ namespace UnityGameFramework.Runtime
             Transform parentTransform = parentEntity.transform;
             foreach (string childName in (parentTransformPath ?? string.Empty).Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                Transform found = null;
-                for (int i = 0; i < parentTransform.childCount && found == null; i++)
-                {
-                    if (parentTransform.GetChild(i).name == childName)
-                    {
-                        found = parentTransform.GetChild(i);
-                    }
-                }
+                Transform found = parentTransform.Children.Find(c => c.name == childName);
                 if (found == null)
                 {
                     parentTransform = parentEntity.transform;

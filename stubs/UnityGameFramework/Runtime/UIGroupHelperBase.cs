@@ -8,14 +8,11 @@ namespace UnityGameFramework.Runtime
         public abstract void SetDepth(int depth);
     }
 
-    // The helper a group gets when none is named. Nothing is drawn, so the depth is only kept.
+    // The helper a group gets when none is named. Nothing is drawn, so the depth is not used.
     public class DefaultUIGroupHelper : UIGroupHelperBase
     {
-        int depth;
-
         public override void SetDepth(int depth)
         {
-            this.depth = depth;
         }
     }
 }

@@ -85,7 +85,7 @@ namespace UnityEngine.UI.Extension
                 float value = item.v + v - minLeftVaue;
                 item.SetValue(this, minLeftVaue + value - (float)Math.Floor(value / span) * span);
             }
-            foreach (ScrollFlow_Item item in Items.OrderBy(i => GetScale(i.v)).ToList())
+            foreach (ScrollFlow_Item item in Items.OrderBy(i => GetScale(i.v)))
             {
                 item.transform.SetAsLastSibling();
             }
