@@ -10,6 +10,7 @@ public class GameFramework_Procedure_ProcedureLuaAdapterWrap
 		// registration.
 		L.BeginClass(typeof(GameFramework.Procedure.ProcedureLuaAdapter), typeof(GameFramework.Procedure.ProcedureBase), null);
 		L.RegFunction("New", new LuaInterface.LuaCSFunction(_CreateGameFramework_Procedure_ProcedureLuaAdapter));
+		L.RegFunction("ChangeState", new LuaInterface.LuaCSFunction(ChangeState));
 		L.RegFunction("__tostring", new LuaInterface.LuaCSFunction(LuaInterface.ToLua.op_ToString));
 		L.EndClass();
 	}
@@ -31,6 +32,24 @@ public class GameFramework_Procedure_ProcedureLuaAdapterWrap
 				return 1;
 			}
 			return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to ctor method: GameFramework.Procedure.ProcedureLuaAdapter.New");
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	private static int ChangeState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 3);
+			GameFramework.Procedure.ProcedureLuaAdapter obj = LuaInterface.ToLua.CheckObject<GameFramework.Procedure.ProcedureLuaAdapter>(L, 1);
+			GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner = LuaInterface.ToLua.CheckObject<GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager>>(L, 2);
+			string procedureName = LuaInterface.ToLua.CheckString(L, 3);
+			obj.ChangeState(procedureOwner, procedureName);
+			return 0;
 		}
 		catch (System.Exception e)
 		{

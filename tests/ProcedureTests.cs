@@ -42,6 +42,13 @@ public class ProcedureTests : StartedTest
     }
 
     [Fact]
+    public void AProcedureChangesToAnotherFromLua()
+    {
+        Assert.Equal("Loading.OnEnter Loading.Refused Loading.OnLeave Playing.OnEnter Playing.OnUpdate Playing.OnUpdate",
+            Run(3, "Loading", "Playing"));
+    }
+
+    [Fact]
     public void AnUnknownModuleFailsWithLuasMessage()
     {
         LuaException e = Assert.Throws<LuaException>(() => Program.Start(Folder, "NoSuchProcedure"));

@@ -35,6 +35,14 @@ namespace GameFramework.Procedure
             updateLuaFunction = luaModule.GetLuaFunction("OnUpdate");
         }
 
+        /// <summary>
+        /// Leaves this procedure and enters the one named: called from Lua with the owner a hook received.
+        /// </summary>
+        public new void ChangeState(IFsm<IProcedureManager> procedureOwner, string procedureName)
+        {
+            base.ChangeState(procedureOwner, procedureName);
+        }
+
         protected internal override void OnInit(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnInit(procedureOwner);

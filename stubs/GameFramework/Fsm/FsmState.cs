@@ -1,4 +1,5 @@
-// Stand-in for Game Framework: FsmState<T>, a state with its lifecycle hooks, known by its name.
+// Stand-in for Game Framework: FsmState<T>, a state with its lifecycle hooks, known by its name, that
+// changes the machine to another state by name.
 namespace GameFramework.Fsm
 {
     public abstract class FsmState<T> where T : class
@@ -23,6 +24,12 @@ namespace GameFramework.Fsm
 
         protected internal virtual void OnDestroy(IFsm<T> fsm)
         {
+        }
+
+        // Leaves the current state and enters the named one.
+        protected void ChangeState(IFsm<T> fsm, string stateName)
+        {
+            ((Fsm<T>)fsm).ChangeState(stateName);
         }
     }
 }
