@@ -5,8 +5,9 @@ using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 
 /// <summary>
-/// A list or grid over a ScrollRect: dataCount data slots, of which the first viewCount are shown by
-/// items made from itemPrefab under content. Each shown item is marked with its slot
+/// A list or grid over a ScrollRect: dataCount data slots, of which viewCount, from the first line in
+/// view as the scroll rect scrolls content, are shown by items made from itemPrefab under content.
+/// Each shown item is marked with its slot
 /// (TableViewItem.Index) and filled by SetItemCall(item, index). Slots are laid out by arrangement:
 /// Horizontal fills a row of maxPerLine cells left to right, then the next row below; Vertical fills
 /// a column of maxPerLine cells downward, then the next column to the right (maxPerLine 0 keeps one
@@ -41,6 +42,7 @@ public class TableView : MonoBehaviour
         content = contentRect;
         itemPrefab = prefab;
         scroll.content = contentRect;
+        scroll.onValueChanged.AddListener(position => Refresh(dataCount));
     }
 
     /// <summary>
@@ -116,12 +118,15 @@ public class TableView : MonoBehaviour
         return maxPerLine > 0 ? maxPerLine : Math.Max(dataCount, 1);
     }
 
-    // Shows the first min(viewCount, dataCount) slots, making the missing items and hiding the rest;
-    // an item is filled when it is new or moves to another slot, or when its slot is fromIndex or
-    // after.
+    // Shows up to viewCount slots from the first line in view (content moved up for Horizontal, left for
+    // Vertical), making the missing items and hiding the rest; an item is filled when it is new or
+    // moves to another slot, or when its slot is fromIndex or after.
     void Refresh(int fromIndex)
     {
-        int shown = Math.Min(viewCount, dataCount);
+        Vector2 scrolled = content.anchoredPosition;
+        int line = (int)(arrangement == Arrangement.Horizontal ? scrolled.y / cellHeightSpace : -scrolled.x / cellWidthSpace);
+        int first = Math.Max(line, 0) * PerLine();
+        int shown = Math.Min(viewCount, dataCount - first);
         while (items.Count < shown)
         {
             TableViewItem item = Instantiate(itemPrefab, content).GetOrAddComponent<TableViewItem>();
@@ -136,13 +141,14 @@ public class TableView : MonoBehaviour
             {
                 continue;
             }
-            item.transform.localPosition = GetLocalPositionByIndex(i);
-            if (item.Index != i || i >= fromIndex)
+            int slot = first + i;
+            item.transform.localPosition = GetLocalPositionByIndex(slot);
+            if (item.Index != slot || slot >= fromIndex)
             {
-                item.Index = i;
+                item.Index = slot;
                 if (SetItemCall != null)
                 {
-                    SetItemCall(item.gameObject, i);
+                    SetItemCall(item.gameObject, slot);
                 }
             }
         }

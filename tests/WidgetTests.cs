@@ -75,6 +75,21 @@ public class WidgetTests : StartedTest
     }
 
     [Fact]
+    public void ScrollingShowsTheSlotsInViewAndRefillsTheMovedItems()
+    {
+        TableView view = Table(out RectTransform content);
+        ScrollRect scroll = view.GetComponent<ScrollRect>();
+        Call("InitTable", view, scroll, content, UIObject("Row", null), 20, 5, 1);
+        // A drag moves the content up by 7 lines of 50 and raises the normalized position (5 lines in view).
+        content.anchoredPosition = new Vector2(0f, 7 * 50f);
+        scroll.onValueChanged.Invoke(new Vector2(0f, 1f - 7f / 15f));
+        Transform[] rows = Enumerable.Range(0, content.childCount).Select(content.GetChild).ToArray();
+        Assert.Equal(new[] { 7, 8, 9, 10, 11 }, rows.Select(r => r.GetComponent<TableViewItem>().Index));
+        Assert.Equal(new[] { "(0, -350, 0)", "(0, -400, 0)", "(0, -450, 0)", "(0, -500, 0)", "(0, -550, 0)" }, rows.Select(r => r.localPosition.ToString()));
+        Assert.Equal(new object[] { "7,8,9,10,11", 20.0 }, Call("Filled", view));
+    }
+
+    [Fact]
     public void AScrollFlowOrdersItsItemsByTheCurvesAndADragMovesThem()
     {
         ScrollFlow flow = Flow();

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine: RectTransform, the Transform of a UI object, with its size and its
-// ReapplyDrivenProperties delegate.
+// Stand-in for the Unity engine: RectTransform, the Transform of a UI object, with its size, its anchored
+// position and its ReapplyDrivenProperties delegate.
 namespace UnityEngine
 {
     public sealed class RectTransform : Transform
@@ -7,5 +7,7 @@ namespace UnityEngine
         public delegate void ReapplyDrivenProperties(RectTransform driven);
 
         public Vector2 sizeDelta { get; set; }
+
+        public Vector2 anchoredPosition { get; set; }
     }
 }

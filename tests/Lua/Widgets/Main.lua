@@ -9,15 +9,16 @@ function Main()
 end
 
 -- The data indices SetItemCall filled since the last look, and the view's data count.
-local function Filled(view)
+function Filled(view)
     local r = table.concat(filled, ",")
     filled = {}
     return r, view.dataCount
 end
 
-function InitTable(view, scroll, content, prefab, count)
-    view.viewCount = 4
-    view.maxPerLine = 2
+-- viewCount and perLine are 4 and 2 when not given.
+function InitTable(view, scroll, content, prefab, count, viewCount, perLine)
+    view.viewCount = viewCount or 4
+    view.maxPerLine = perLine or 2
     view.cellWidthSpace = 100
     view.cellHeightSpace = 50
     view:InitTableView(scroll, content, prefab)
