@@ -152,7 +152,7 @@ public class UnityGameFramework_Runtime_NetworkComponentWrap
 
 	/// <summary>
 	/// Both arguments are cast to UnityEngine.Object so Unity's overloaded == runs instead of
-	/// reference equality. ToObject, unlike CheckObject, accepts nil, so comparing with nil works.
+	/// reference equality. ToObject gives null for nil, so comparing with nil works.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int op_Equality(IntPtr L)

@@ -73,6 +73,17 @@ public class PlatformTests : StartedTest
     }
 
     [Fact]
+    public void LuaStepsTheScreenShotUntilThePngIsSaved()
+    {
+        string shot = Path.Combine(folder, "shot.png");
+        Assert.Equal(1.0, Call("StepScreenShot", shot)[0]);
+        using (Bitmap bitmap = new Bitmap(shot))
+        {
+            Assert.Equal(4, bitmap.Width);
+        }
+    }
+
+    [Fact]
     public void LoadingAMissingFileFails()
     {
         object[] r = Call("LoadMissing", Path.Combine(folder, "missing.png"));

@@ -76,6 +76,15 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void LuaGCFreesTablesCSharpLetGo()
+    {
+        Call("PassTables");
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.True((double)Call("KeptAfterLuaGC")[0] < 1000, "Lua still holds the tables C# let go of");
+    }
+
+    [Fact]
     public void ActivatorCreatesAnObject()
     {
         Assert.Equal(typeof(LuaDebugTool).FullName, Call("ActivatorCreates")[0]);
@@ -91,6 +100,12 @@ public class LuaCoreTests : StartedTest
     public void DebugToolDescribesATable()
     {
         Assert.Equal(new object[] { 2.0, "a: Double = 1", "b: String = two" }, Call("DescribeTable"));
+    }
+
+    [Fact]
+    public void DebugToolDescribesAnObjectsMembers()
+    {
+        Assert.Equal(new object[] { 2.0, "Id: Int32 = 7", "UserData: String = x" }, Call("DescribeObject"));
     }
 
     [Fact]

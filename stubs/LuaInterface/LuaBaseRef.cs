@@ -27,6 +27,15 @@ namespace LuaInterface
             l.RawGetInteger(LuaRegistry.Index, reference);
         }
 
+        // C# let go of the reference: the GC's thread only queues it, Collect releases it in Lua.
+        ~LuaBaseRef()
+        {
+            if (reference > 0)
+            {
+                state.QueueUnref(reference);
+            }
+        }
+
         public void Dispose()
         {
             if (reference > 0)

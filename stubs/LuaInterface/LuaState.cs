@@ -1,6 +1,7 @@
 // Stand-in for the ToLua runtime (LuaInterface.LuaState): one Lua 5.4 VM through KeraLua, with the class
 // tables the wraps register, C# objects as userdata handles, and the calls C# makes into Lua.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -95,6 +96,7 @@ end";
         readonly Dictionary<object, int> handles = new Dictionary<object, int>(new HandleComparer());
         readonly List<LuaDelegate> luaDelegates = new List<LuaDelegate>();
         readonly List<string> searchPaths = new List<string>();
+        readonly ConcurrentQueue<int> unrefs = new ConcurrentQueue<int>();
         readonly int uboxRef;
         readonly int typesRef;
         readonly int newClassRef;
@@ -134,6 +136,13 @@ end";
 
             PushFunction(new LuaCSFunction(TypeOf));
             lua.SetGlobal("typeof");
+
+            // Lua steps the enumerators C# hands it.
+            BeginClass(typeof(System.Collections.IEnumerator), null);
+            RegFunction("MoveNext", MoveNext);
+            RegVar("Current", get_Current, null);
+            RegFunction("Reset", Reset);
+            EndClass();
         }
 
         public IntPtr Handle
@@ -324,6 +333,14 @@ end";
             if (!metaOfType.TryGetValue(t, out meta))
             {
                 ClassInfo info = FindRegistered(t);
+                // An object of no registered class takes a registered interface it implements.
+                foreach (Type i in t.GetInterfaces())
+                {
+                    if (info == null)
+                    {
+                        classes.TryGetValue(i, out info);
+                    }
+                }
                 meta = info != null ? info.MetaRef : defaultMetaRef;
                 metaOfType[t] = meta;
             }
@@ -385,6 +402,48 @@ end";
                 }
             }
             return 0;
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int MoveNext(IntPtr L)
+        {
+            try
+            {
+                LuaDLL.lua_pushboolean(L, ToLua.CheckObject<System.Collections.IEnumerator>(L, 1).MoveNext());
+                return 1;
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.toluaL_exception(L, e);
+            }
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int get_Current(IntPtr L)
+        {
+            try
+            {
+                ToLua.Push(L, ToLua.CheckObject<System.Collections.IEnumerator>(L, 1).Current);
+                return 1;
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.toluaL_exception(L, e);
+            }
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int Reset(IntPtr L)
+        {
+            try
+            {
+                ToLua.CheckObject<System.Collections.IEnumerator>(L, 1).Reset();
+                return 0;
+            }
+            catch (Exception e)
+            {
+                return LuaDLL.toluaL_exception(L, e);
+            }
         }
 
         // typeof(ClassTable) gives the System.Type the class was registered for; a full type name
@@ -565,8 +624,19 @@ end";
             return new LuaTable(this, lua.Ref(LuaRegistry.Index));
         }
 
+        internal void QueueUnref(int reference)
+        {
+            unrefs.Enqueue(reference);
+        }
+
+        // Releases the references C# let go of, then collects.
         public void Collect()
         {
+            int reference;
+            while (unrefs.TryDequeue(out reference))
+            {
+                lua.Unref(LuaRegistry.Index, reference);
+            }
             lua.GarbageCollector(LuaGC.Collect, 0);
         }
 

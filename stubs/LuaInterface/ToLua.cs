@@ -208,7 +208,7 @@ namespace LuaInterface
         public static object CheckObject(IntPtr L, int pos, Type t)
         {
             Lua l = Of(L);
-            if (l.IsNoneOrNil(pos) || !CanConvert(l, pos, t) && !(t.IsEnum && l.IsNumber(pos)))
+            if (!CanConvert(l, pos, t) && !(t.IsEnum && l.IsNumber(pos)))
             {
                 throw ArgError(l, pos, LuaMisc.GetTypeName(t));
             }

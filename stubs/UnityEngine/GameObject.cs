@@ -58,12 +58,20 @@ namespace UnityEngine
             active = value;
         }
 
-        // Calls the method on every component of this object that declares it.
+        // Calls the method on every component of this object that declares it; what the method
+        // throws reaches the caller as it was thrown.
         public void SendMessage(string methodName)
         {
             foreach (Component c in components.ToArray())
             {
-                MonoBehaviour.Invoke(c, methodName);
+                try
+                {
+                    MonoBehaviour.Invoke(c, methodName);
+                }
+                catch (TargetInvocationException e)
+                {
+                    throw e.InnerException;
+                }
             }
         }
 

@@ -46,6 +46,22 @@ function CollectGarbage()
     return collectgarbage("count") <= before + 1
 end
 
+function Echo(t)
+    return t
+end
+
+-- 2000 tables of about 2 KB each pass through C# and back.
+function PassTables()
+    collectgarbage("collect")
+    beforeTables = collectgarbage("count")
+    for i = 1, 2000 do GameEntry.Lua:CallFunction("Echo", { string.rep("x", 2000) .. i }) end
+end
+
+function KeptAfterLuaGC()
+    GameEntry.Lua:LuaGC()
+    return collectgarbage("count") - beforeTables
+end
+
 function ActivatorCreates()
     local args = System.Activator.CreateInstance(typeof(Runtime.LuaDebugTool))
     return tostring(args)
@@ -59,6 +75,11 @@ end
 
 function DescribeTable()
     local infos = Runtime.LuaDebugTool.getUserDataInfo({ a = 1, b = "two" })
+    return #infos, tostring(infos[1]), tostring(infos[2])
+end
+
+function DescribeObject()
+    local infos = Runtime.LuaDebugTool.getUserDataInfo(Runtime.LuaEventArgs.New(7, "x"))
     return #infos, tostring(infos[1]), tostring(infos[2])
 end
 

@@ -46,3 +46,10 @@ end
 function LoadMissing(path)
     return pcall(Texture.LoadTexture, path)
 end
+
+function StepScreenShot(path)
+    local capture = Texture.SaveScreenShot(path, { x = 0, y = 0, width = 4, height = 2 })
+    local steps = 0
+    while capture:MoveNext() do steps = steps + 1 end
+    return steps
+end
