@@ -47,8 +47,7 @@ public class agsXMPP_protocol_Base_RosterItemWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			agsXMPP.protocol.Base.RosterItem obj = (agsXMPP.protocol.Base.RosterItem)LuaInterface.ToLua.CheckObject<agsXMPP.protocol.Base.RosterItem>(L, 1);
-			// The groups come back as a single ElementList userdata. They are not converted to a
-			// Lua table.
+			// The groups come back as an ElementList, a collection, which reaches Lua as a table.
 			agsXMPP.Xml.Dom.ElementList o = obj.GetGroups();
 			LuaInterface.ToLua.PushObject(L, o);
 			return 1;

@@ -30,9 +30,12 @@ public class PlatformTests : StartedTest
     }
 
     [Fact]
-    public void ClipboardKeepsTheText()
+    public void ClipboardGoesThroughTheEngine()
     {
-        Assert.Equal("copied text", Call("Clipboard")[0]);
+        Call("Copy", "copied text");
+        Assert.Equal("copied text", GUIUtility.systemCopyBuffer);
+        GUIUtility.systemCopyBuffer = "pasted text";
+        Assert.Equal("pasted text", Call("Paste")[0]);
     }
 
     [Fact]

@@ -39,6 +39,12 @@ public class XmppTests : StartedTest
     }
 
     [Fact]
+    public void RosterGroupsReachLuaAsATable()
+    {
+        Assert.Equal(new object[] { "table", 2.0, "Friends", "Servants" }, Call("GroupTable"));
+    }
+
+    [Fact]
     public void SwitchDirectionSwapsFromAndTo()
     {
         Assert.Equal(new object[] { "romeo@example.net", "juliet@example.com" }, Call("SwitchDirection"));

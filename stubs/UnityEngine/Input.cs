@@ -17,9 +17,12 @@ namespace UnityEngine
 
     public class LocationService
     {
-        public LocationServiceStatus status
+        public LocationServiceStatus status { get; private set; }
+
+        // Started, the service waits for a fix that never comes.
+        public void Start()
         {
-            get { return LocationServiceStatus.Stopped; }
+            status = LocationServiceStatus.Initializing;
         }
 
         public LocationInfo lastData

@@ -7,6 +7,12 @@ namespace UnityGameFramework.Runtime
     /// </summary>
     public class LocationComponent : GameFrameworkComponent
     {
+        protected override void Awake()
+        {
+            base.Awake();
+            Input.location.Start();
+        }
+
         /// <summary>
         /// Latitude and longitude of the last fix; empty while the location service has no fix.
         /// </summary>

@@ -3,6 +3,7 @@ using GameFramework.Lua;
 using GameFramework.SDK;
 using LuaInterface;
 using PlatformSDK;
+using UnityEngine;
 
 namespace UnityGameFramework.Runtime
 {
@@ -14,7 +15,6 @@ namespace UnityGameFramework.Runtime
     {
         PlatformSdk sdk;
         LuaTable luaModule;
-        string clipboardText = string.Empty;
 
         protected override void Awake()
         {
@@ -63,12 +63,16 @@ namespace UnityGameFramework.Runtime
         }
 
         /// <summary>
-        /// Besides the payload, the module gets an InitResultEventArgs with the payload's code.
+        /// Besides the payload, the module gets an InitResultEventArgs with the payload's code, or the
+        /// failure code -1 when the payload has no numeric code.
         /// </summary>
         public void InitResult(string result)
         {
             int code;
-            int.TryParse(GetValue(result, "code"), out code);
+            if (!int.TryParse(GetValue(result, "code"), out code))
+            {
+                code = -1;
+            }
             CallLua("InitResult", result, new InitResultEventArgs(this, code));
         }
 
@@ -126,12 +130,12 @@ namespace UnityGameFramework.Runtime
 
         public void CopyToClipboard(string text)
         {
-            clipboardText = text;
+            GUIUtility.systemCopyBuffer = text;
         }
 
         public string GetClipboardText()
         {
-            return clipboardText;
+            return GUIUtility.systemCopyBuffer;
         }
 
         public void RingUp(string phoneNumber)

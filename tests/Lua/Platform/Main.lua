@@ -17,8 +17,11 @@ function SdkAnswers()
     return answers.login, answers.pay, answers.initCode, answers.initId
 end
 
-function Clipboard()
-    GameEntry.SDK:CopyToClipboard("copied text")
+function Copy(text)
+    GameEntry.SDK:CopyToClipboard(text)
+end
+
+function Paste()
     return GameEntry.SDK:GetClipboardText()
 end
 

@@ -50,6 +50,14 @@ function RosterGroups()
     return xml, had, item:HasGroup("Friends"), item:HasGroup("Servants")
 end
 
+function GroupTable()
+    local item = agsXMPP.protocol.iq.roster.RosterItem.New(jid("nurse@example.com"), "Nurse")
+    item:AddGroup("Friends")
+    item:AddGroup("Servants")
+    local groups = item:GetGroups()
+    return type(groups), #groups, groups[1].Value, groups[2].Value
+end
+
 function SwitchDirection()
     local m = client.Message.New("juliet@example.com", "hi")
     m.From = jid("romeo@example.net")
@@ -102,7 +110,7 @@ function Errors()
 end
 
 function Main()
-    for _, job in ipairs({ "Message", "Tags", "Presence", "RosterGroups", "SwitchDirection", "InnerXml", "EventArgs", "Errors" }) do
+    for _, job in ipairs({ "Message", "Tags", "Presence", "RosterGroups", "GroupTable", "SwitchDirection", "InnerXml", "EventArgs", "Errors" }) do
         print(job, _G[job]())
     end
 end

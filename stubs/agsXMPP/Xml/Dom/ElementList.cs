@@ -4,23 +4,14 @@ using System.Collections.Generic;
 
 namespace agsXMPP.Xml.Dom
 {
-    public class ElementList : IEnumerable<Element>
+    public class ElementList : CollectionBase
     {
-        readonly List<Element> elements;
-
         internal ElementList(IEnumerable<Element> elements)
         {
-            this.elements = new List<Element>(elements);
-        }
-
-        public IEnumerator<Element> GetEnumerator()
-        {
-            return elements.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            foreach (Element e in elements)
+            {
+                List.Add(e);
+            }
         }
     }
 }

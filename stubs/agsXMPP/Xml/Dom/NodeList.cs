@@ -1,51 +1,28 @@
 // Stand-in for the XMPP library: the ordered child nodes of a node.
 using System.Collections;
-using System.Collections.Generic;
 
 namespace agsXMPP.Xml.Dom
 {
-    public class NodeList : IEnumerable<Node>
+    public class NodeList : CollectionBase
     {
-        readonly List<Node> nodes = new List<Node>();
-
-        internal int Count
-        {
-            get { return nodes.Count; }
-        }
-
         internal Node this[int index]
         {
-            get { return nodes[index]; }
+            get { return (Node)List[index]; }
         }
 
         internal void Add(Node node)
         {
-            nodes.Add(node);
+            List.Add(node);
         }
 
         internal void Remove(Node node)
         {
-            nodes.Remove(node);
-        }
-
-        internal void Clear()
-        {
-            nodes.Clear();
+            List.Remove(node);
         }
 
         internal int IndexOf(Node node)
         {
-            return nodes.IndexOf(node);
-        }
-
-        public IEnumerator<Node> GetEnumerator()
-        {
-            return nodes.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
+            return List.IndexOf(node);
         }
     }
 }

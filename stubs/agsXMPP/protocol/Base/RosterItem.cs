@@ -18,12 +18,12 @@ namespace agsXMPP.protocol.Base
 
         public bool HasGroup(string group)
         {
-            return GetGroups().Any(g => g.Value == group);
+            return GetGroups().Cast<Element>().Any(g => g.Value == group);
         }
 
         public void RemoveGroup(string group)
         {
-            foreach (Element g in GetGroups().Where(g => g.Value == group))
+            foreach (Element g in GetGroups().Cast<Element>().Where(g => g.Value == group))
             {
                 g.Remove();
             }
