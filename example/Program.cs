@@ -52,6 +52,7 @@ public static class Program
         Shutdown();
         Application.streamingAssetsPath = luaFolder;
         GameObject gameFramework = new GameObject("GameFramework");
+        gameFramework.AddComponent<EventComponent>();
         gameFramework.AddComponent<LocationComponent>();
         gameFramework.AddComponent<SDKComponent>();
         gameFramework.AddComponent<UIComponent>();

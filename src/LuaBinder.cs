@@ -11,6 +11,7 @@ public static class LuaBinder
         GameFramework_BaseEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_ShutdownTypeWrap.Register(L);
         UnityGameFramework_Runtime_LuaComponentWrap.Register(L);
+        UnityGameFramework_Runtime_EventComponentWrap.Register(L);
         UnityGameFramework_Runtime_LuaDebugToolWrap.Register(L);
         UnityGameFramework_Runtime_LuaEventArgsWrap.Register(L);
         UnityGameFramework_Runtime_OnApplicationPauseEventArgsWrap.Register(L);

@@ -36,7 +36,7 @@ public class ResourceTests : StartedTest
     }
 
     // Serves one HTTP request with body.
-    static TcpListener Serve(byte[] body)
+    static TcpListener Serve(byte[] body, string status = "200 OK")
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -49,7 +49,7 @@ public class ResourceTests : StartedTest
                 while (reader.ReadLine().Length > 0)
                 {
                 }
-                byte[] head = Encoding.ASCII.GetBytes(string.Format("HTTP/1.1 200 OK\r\nContent-Length: {0}\r\nConnection: close\r\n\r\n", body.Length));
+                byte[] head = Encoding.ASCII.GetBytes(string.Format("HTTP/1.1 {0}\r\nContent-Length: {1}\r\nConnection: close\r\n\r\n", status, body.Length));
                 stream.Write(head, 0, head.Length);
                 stream.Write(body, 0, body.Length);
             }
@@ -77,6 +77,34 @@ public class ResourceTests : StartedTest
             Program.Frame();
             Assert.Equal(body, File.ReadAllBytes(path));
             Assert.False(File.Exists(removedPath));
+        }
+        finally
+        {
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+
+    [Fact]
+    public void ADownloadFiresItsSuccessOrFailureEventToLuaWithItsUserData()
+    {
+        string good = string.Format("http://127.0.0.1:{0}/file.bin", ((IPEndPoint)Serve(Encoding.UTF8.GetBytes("body")).LocalEndpoint).Port);
+        string missing = string.Format("http://127.0.0.1:{0}/missing.bin", ((IPEndPoint)Serve(new byte[0], "404 Not Found").LocalEndpoint).Port);
+        string folder = Path.Combine(Path.GetTempPath(), "download-test-" + Guid.NewGuid().ToString("N"));
+        try
+        {
+            Call("SubscribeDownloadEvents");
+            Call("AddDownload", Path.Combine(folder, "file.bin"), good, "ud1");
+            Call("AddDownload", Path.Combine(folder, "missing.bin"), missing, "ud2");
+            Program.Frame();
+            Program.Frame();
+            object[] events = Call("DownloadEvents");
+            Assert.Equal(2, events.Length);
+            Assert.Equal(string.Format("success 1 {0} {1} 4 ud1", Path.Combine(folder, "file.bin"), good), events[0]);
+            Assert.StartsWith(string.Format("failure 2 {0} {1} ud2 ", Path.Combine(folder, "missing.bin"), missing), (string)events[1]);
+            Assert.Contains("404", (string)events[1]);
         }
         finally
         {

@@ -88,6 +88,20 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void ALuaFiredEventReachesItsLuaHandlerOnTheNextFrameUntilUnsubscribed()
+    {
+        Call("SubscribeLuaEvent");
+        Call("FireLuaEvent", "first");
+        Assert.Equal(0.0, Call("LuaEventsHandled")[0]);
+        Program.Frame();
+        Assert.Equal(new object[] { 1.0, "first", true }, Call("LuaEventsHandled"));
+        Call("UnsubscribeLuaEvent");
+        Call("FireLuaEvent", "second");
+        Program.Frame();
+        Assert.Equal(1.0, Call("LuaEventsHandled")[0]);
+    }
+
+    [Fact]
     public void DebugToolDescribesATable()
     {
         Assert.Equal(new object[] { 2.0, "a: Double = 1", "b: String = two" }, Call("DescribeTable"));

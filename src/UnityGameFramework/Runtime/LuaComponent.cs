@@ -31,6 +31,12 @@ namespace UnityGameFramework.Runtime
             LuaBinder.Bind(luaState);
         }
 
+        // The engine's message when the application pauses or resumes.
+        void OnApplicationPause(bool pause)
+        {
+            GameEntry.GetComponent<EventComponent>().Fire(this, new OnApplicationPauseEventArgs(pause));
+        }
+
         void OnDestroy()
         {
             if (luaState != null)

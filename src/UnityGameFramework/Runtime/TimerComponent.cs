@@ -6,8 +6,10 @@ namespace UnityGameFramework.Runtime
 {
     /// <summary>
     /// Timers: AddTimer fires the trigger once the delay (in milliseconds) has passed, then again
-    /// after each further delay, repeat times in all, unless RemoveTimer cancels it first. Each
-    /// frame's Update advances the timers by the frame's time.
+    /// after each further delay, repeat times in all, unless RemoveTimer cancels it first. A timer
+    /// without a trigger fires instead, through the Event component, a LuaEventArgs with id
+    /// TimerEventId and the timer's id as user data. Each frame's Update advances the timers by the
+    /// frame's time.
     /// </summary>
     public class TimerComponent : GameFrameworkComponent
     {
@@ -77,6 +79,10 @@ namespace UnityGameFramework.Runtime
                     if (timer.Trigger != null)
                     {
                         timer.Trigger(timer.Id, timer.Arg);
+                    }
+                    else
+                    {
+                        GameEntry.GetComponent<EventComponent>().Fire(this, new LuaEventArgs(TimerEventId, timer.Id));
                     }
                 }
             }

@@ -1,8 +1,8 @@
 // Stand-in for Unity Game Framework's DownloadComponent. AddDownload queues a download and returns
 // its serial id; each frame's Update fetches every waiting download, one after another on the one
 // agent, writing the URI's body to the download path. RemoveDownload and RemoveAllDownload drop
-// downloads that are still waiting. A download that fails leaves no file; the user data goes with
-// the framework's download events, which nothing here raises.
+// downloads that are still waiting. A download that fails leaves no file. Each download fires,
+// through the Event component, DownloadSuccessEventArgs or DownloadFailureEventArgs with its user data.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -18,6 +18,7 @@ namespace UnityGameFramework.Runtime
             public int SerialId;
             public string DownloadPath;
             public string DownloadUri;
+            public object UserData;
         }
 
         readonly List<DownloadTask> waiting = new List<DownloadTask>();
@@ -60,7 +61,7 @@ namespace UnityGameFramework.Runtime
 
         public int AddDownload(string downloadPath, string downloadUri, object userData)
         {
-            DownloadTask task = new DownloadTask { SerialId = ++serial, DownloadPath = downloadPath, DownloadUri = downloadUri };
+            DownloadTask task = new DownloadTask { SerialId = ++serial, DownloadPath = downloadPath, DownloadUri = downloadUri, UserData = userData };
             waiting.Add(task);
             return task.SerialId;
         }
@@ -109,10 +110,12 @@ namespace UnityGameFramework.Runtime
                 File.Move(temporaryPath, task.DownloadPath);
                 double seconds = watch.Elapsed.TotalSeconds;
                 CurrentSpeed = seconds > 0 ? (float)(length / seconds) : 0f;
+                GameEntry.GetComponent<EventComponent>().Fire(this, new DownloadSuccessEventArgs(new GameFramework.Download.DownloadSuccessEventArgs(task.SerialId, task.DownloadPath, task.DownloadUri, (int)length, task.UserData)));
             }
-            catch (Exception)
+            catch (Exception e)
             {
                 File.Delete(temporaryPath);
+                GameEntry.GetComponent<EventComponent>().Fire(this, new DownloadFailureEventArgs(new GameFramework.Download.DownloadFailureEventArgs(task.SerialId, task.DownloadPath, task.DownloadUri, e.Message, task.UserData)));
             }
         }
     }

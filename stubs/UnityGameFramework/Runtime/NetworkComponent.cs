@@ -1,4 +1,6 @@
 // Stand-in for Unity Game Framework's NetworkComponent: creates, finds and destroys network channels and updates them each frame.
+// A channel's connection fires NetworkConnectedEventArgs through the Event component, from the callback
+// NetworkChannelConnected that the component adds to at creation (a plain assignment from Lua replaces it).
 using System.Collections.Generic;
 using System.Linq;
 using GameFramework;
@@ -42,6 +44,7 @@ namespace UnityGameFramework.Runtime
                 throw new GameFrameworkException(string.Format("Already exist network channel '{0}'.", name));
             }
             NetworkManager.NetworkChannel channel = new NetworkManager.NetworkChannel(name, networkChannelHelper);
+            channel.NetworkChannelConnected += (c, userData) => GameEntry.GetComponent<EventComponent>().Fire(this, new NetworkConnectedEventArgs(new GameFramework.Network.NetworkConnectedEventArgs(c, userData)));
             channels.Add(channel.Name, channel);
             return channel;
         }

@@ -1,8 +1,9 @@
 // Stand-in for Unity Game Framework's ResourceComponent (and ReadWritePathType). Assets are the files
 // under the read-only path (the streaming assets path when the component wakes), each file its own
 // resource, each folder a resource group ("" is the whole path). A load finishes at once: a text
-// file gives its text, any other file its bytes, through the decrypt callback when one is set. The
-// version lists and updates need no work here; the settings keep what they are given.
+// file gives its text, any other file its bytes, through the decrypt callback when one is set. There
+// is no update server: UpdateVersionList fires VersionListUpdateFailureEventArgs through the Event
+// component, and the other update calls need no work; the settings keep what they are given.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -165,6 +166,7 @@ namespace UnityGameFramework.Runtime
 
         public void UpdateVersionList(int versionListLength, int versionListHashCode, int versionListZipLength, int versionListZipHashCode)
         {
+            GameEntry.GetComponent<EventComponent>().Fire(this, new VersionListUpdateFailureEventArgs(new GameFramework.Resource.VersionListUpdateFailureEventArgs(UpdatePrefixUri + "/version.dat", "There is no update server: the resources are the read-only files.")));
         }
 
         public void CheckResources()

@@ -73,3 +73,25 @@ function WrongArguments()
     local ok3, ctorError = pcall(Runtime.LuaEventArgs.New)
     return ok1 or ok2 or ok3, countError, typeError, ctorError
 end
+
+-- Lua's own event 77, fired from Lua: the handler counts what it gets and keeps the last user data.
+local luaEvents = { count = 0 }
+local function OnLuaEvent(sender, e)
+    luaEvents.count, luaEvents.data, luaEvents.sender = luaEvents.count + 1, e.UserData, sender
+end
+
+function SubscribeLuaEvent()
+    GameEntry.Event:Subscribe(77, OnLuaEvent)
+end
+
+function UnsubscribeLuaEvent()
+    GameEntry.Event:Unsubscribe(77, OnLuaEvent)
+end
+
+function FireLuaEvent(data)
+    GameEntry.Event:Fire(GameEntry.Lua, Runtime.LuaEventArgs.New(77, data))
+end
+
+function LuaEventsHandled()
+    return luaEvents.count, luaEvents.data, luaEvents.sender == GameEntry.Lua
+end

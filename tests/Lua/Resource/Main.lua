@@ -39,8 +39,25 @@ function CheckVersionList(version)
     return result == GameFramework.Resource.CheckVersionListResult.Updated and "Updated" or "NeedUpdate"
 end
 
-function AddDownload(path, uri)
-    return Download:AddDownload(path, uri)
+function AddDownload(path, uri, userData)
+    return Download:AddDownload(path, uri, userData)
+end
+
+-- The download events the Event component hands to Lua, one line each in the order handled.
+local downloadEvents = {}
+
+function SubscribeDownloadEvents()
+    local R = UnityGameFramework.Runtime
+    GameEntry.Event:Subscribe(R.DownloadSuccessEventArgs.EventId, function(sender, e)
+        table.insert(downloadEvents, table.concat({ "success", e.SerialId, e.DownloadPath, e.DownloadUri, e.CurrentLength, e.UserData }, " "))
+    end)
+    GameEntry.Event:Subscribe(R.DownloadFailureEventArgs.EventId, function(sender, e)
+        table.insert(downloadEvents, table.concat({ "failure", e.SerialId, e.DownloadPath, e.DownloadUri, e.UserData, e.ErrorMessage }, " "))
+    end)
+end
+
+function DownloadEvents()
+    return table.unpack(downloadEvents)
 end
 
 function RemoveDownload(id)
