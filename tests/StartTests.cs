@@ -45,6 +45,12 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void DoStringReturnsATableThatHasEq()
+    {
+        Assert.Equal(1.0, Call("DoStringVectorTable")[0]);
+    }
+
+    [Fact]
     public void DoFileRunsTheFile()
     {
         Assert.Equal("yes", Call("DoFileRuns")[0]);

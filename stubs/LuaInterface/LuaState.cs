@@ -21,7 +21,7 @@ namespace LuaInterface
 local csobj, gc, tostr = ...
 local mark = {}
 local function check(first, ...)
-  if first == mark then error((...), 2) end
+  if rawequal(first, mark) then error((...), 2) end
   return first, ...
 end
 local function wrap(f)

@@ -19,6 +19,12 @@ function DoStringTable()
     return t.answer
 end
 
+-- A table whose metatable compares like a vector's comes back from C# as any other table.
+function DoStringVectorTable()
+    local t = GameEntry.Lua:DoString("return setmetatable({ x = 1 }, { __eq = function(a, b) return a.x - b.x == 0 end })")
+    return t.x
+end
+
 function DoFileRuns()
     GameEntry.Lua:DoFile("Extra.lua")
     return extraLoaded
