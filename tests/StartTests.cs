@@ -51,6 +51,12 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void ANumberPassesForAString()
+    {
+        Assert.Equal("Not enough gold", Call("NumberKey")[0]);
+    }
+
+    [Fact]
     public void DoFileRunsTheFile()
     {
         Assert.Equal("yes", Call("DoFileRuns")[0]);

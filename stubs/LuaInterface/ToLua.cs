@@ -254,7 +254,7 @@ namespace LuaInterface
         public static string CheckString(IntPtr L, int pos)
         {
             Lua l = Of(L);
-            if (l.Type(pos) != LuaType.String)
+            if (!l.IsStringOrNumber(pos))
             {
                 throw ArgError(l, pos, "string");
             }

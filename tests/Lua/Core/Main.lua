@@ -25,6 +25,12 @@ function DoStringVectorTable()
     return t.x
 end
 
+-- A number given for a string argument is taken as its text, as Lua's own string checks do.
+function NumberKey()
+    GameEntry.Localization:ParseDictionary("1001=Not enough gold")
+    return GameEntry.Localization:GetString(1001)
+end
+
 function DoFileRuns()
     GameEntry.Lua:DoFile("Extra.lua")
     return extraLoaded
