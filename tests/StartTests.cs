@@ -63,6 +63,20 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void DoFileLooksInTheSearchPathNotTheWorkingFolder()
+    {
+        File.WriteAllText("Extra.lua", "extraLoaded = 'working folder'");
+        try
+        {
+            Assert.Equal("yes", Call("DoFileRuns")[0]);
+        }
+        finally
+        {
+            File.Delete("Extra.lua");
+        }
+    }
+
+    [Fact]
     public void CallFunctionAndCallMethodReturnResults()
     {
         Assert.Equal(new object[] { 5.0, "sum" }, Call("CallFunctionResults"));

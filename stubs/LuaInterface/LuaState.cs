@@ -544,7 +544,7 @@ end";
 
         string FindFile(string fileName)
         {
-            if (File.Exists(fileName))
+            if (Path.IsPathRooted(fileName) && File.Exists(fileName))
             {
                 return fileName;
             }
