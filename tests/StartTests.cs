@@ -45,9 +45,35 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void DoStringReturnsATableThatHasEq()
+    {
+        Assert.Equal(1.0, Call("DoStringVectorTable")[0]);
+    }
+
+    [Fact]
+    public void ANumberPassesForAString()
+    {
+        Assert.Equal("Not enough gold", Call("NumberKey")[0]);
+    }
+
+    [Fact]
     public void DoFileRunsTheFile()
     {
         Assert.Equal("yes", Call("DoFileRuns")[0]);
+    }
+
+    [Fact]
+    public void DoFileLooksInTheSearchPathNotTheWorkingFolder()
+    {
+        File.WriteAllText("Extra.lua", "extraLoaded = 'working folder'");
+        try
+        {
+            Assert.Equal("yes", Call("DoFileRuns")[0]);
+        }
+        finally
+        {
+            File.Delete("Extra.lua");
+        }
     }
 
     [Fact]

@@ -21,7 +21,7 @@ namespace LuaInterface
 local csobj, gc, tostr = ...
 local mark = {}
 local function check(first, ...)
-  if first == mark then error((...), 2) end
+  if rawequal(first, mark) then error((...), 2) end
   return first, ...
 end
 local function wrap(f)
@@ -544,7 +544,7 @@ end";
 
         string FindFile(string fileName)
         {
-            if (File.Exists(fileName))
+            if (Path.IsPathRooted(fileName) && File.Exists(fileName))
             {
                 return fileName;
             }
