@@ -119,8 +119,8 @@ public class TableView : MonoBehaviour
     }
 
     // Shows up to viewCount slots from the first line in view (content moved up for Horizontal, left for
-    // Vertical), making the missing items and hiding the rest; an item is filled when it is new or
-    // moves to another slot, or when its slot is fromIndex or after.
+    // Vertical), making the missing items and hiding the rest, which leave their slots; an item is
+    // filled when it is new or moves to another slot, or when its slot is fromIndex or after.
     void Refresh(int fromIndex)
     {
         Vector2 scrolled = content.anchoredPosition;
@@ -139,6 +139,7 @@ public class TableView : MonoBehaviour
             item.gameObject.SetActive(i < shown);
             if (i >= shown)
             {
+                item.Index = -1;
                 continue;
             }
             int slot = first + i;

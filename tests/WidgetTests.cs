@@ -90,6 +90,21 @@ public class WidgetTests : StartedTest
     }
 
     [Fact]
+    public void ItemsHiddenAtTheEndAreFilledAgainWhenScrolledBackAfterAReload()
+    {
+        TableView view = Table(out RectTransform content);
+        ScrollRect scroll = view.GetComponent<ScrollRect>();
+        Call("InitTable", view, scroll, content, UIObject("Row", null), 5, 4, 1);
+        // Scrolled to the last two slots (two items hidden), the data is reloaded, then scrolled back.
+        content.anchoredPosition = new Vector2(0f, 3 * 50f);
+        scroll.onValueChanged.Invoke(new Vector2(0f, 0f));
+        Assert.Equal(new object[] { "3,4", 5.0 }, Call("ReLoad", view, 5));
+        content.anchoredPosition = new Vector2(0f, 0f);
+        scroll.onValueChanged.Invoke(new Vector2(0f, 1f));
+        Assert.Equal(new object[] { "0,1,2,3", 5.0 }, Call("Filled", view));
+    }
+
+    [Fact]
     public void AScrollFlowOrdersItsItemsByTheCurvesAndADragMovesThem()
     {
         ScrollFlow flow = Flow();

@@ -30,6 +30,13 @@ function InitTable(view, scroll, content, prefab, count, viewCount, perLine)
     return Filled(view)
 end
 
+-- Reloads the view over count slots; answers what that filled.
+function ReLoad(view, count)
+    Filled(view)
+    view:ReLoad(count)
+    return Filled(view)
+end
+
 function DelThenAdd(view)
     view:DelItem(2)
     local deleted, afterDel = Filled(view)
