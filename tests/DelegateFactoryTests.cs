@@ -54,4 +54,14 @@ public class DelegateFactoryTests : StartedTest
         Assert.Equal(kept, rest);
         Assert.Null(lua.LuaState["hit"]);
     }
+
+    [Fact]
+    public void RemovingOneDelegateLeavesTheOthersRemovable()
+    {
+        LuaFunction f = Function("(x) a = x"), g = Function("(x) b = x");
+        Delegate df = DelegateFactory.CreateDelegate(typeof(Action<int>), f);
+        Delegate combined = Delegate.Combine(df, DelegateFactory.CreateDelegate(typeof(Action<int>), g));
+        combined = DelegateFactory.RemoveDelegate(combined, df);
+        Assert.Null(DelegateFactory.RemoveDelegate(combined, DelegateFactory.CreateDelegate(typeof(Action<int>), g)));
+    }
 }

@@ -23,6 +23,12 @@ public class XmppTests : StartedTest
     }
 
     [Fact]
+    public void NumericTextStaysText()
+    {
+        Assert.Equal("<item ver=\"1.0\"><phone>0123</phone></item>", Call("NumericText")[0]);
+    }
+
+    [Fact]
     public void PresenceWritesShowStatusAndPriority()
     {
         Assert.Equal(new object[] {

@@ -671,7 +671,7 @@ end";
         // from the cache here and released with the state.
         public void DelayDispose(LuaBaseRef reference)
         {
-            luaDelegates.RemoveAll(d => Equals(d.func, reference) || Equals(d.self, reference));
+            luaDelegates.RemoveAll(d => reference != null && (Equals(d.func, reference) || Equals(d.self, reference)));
         }
 
         public void Dispose()

@@ -180,7 +180,7 @@ namespace LuaInterface
             }
             if (t.IsPrimitive && t != typeof(bool))
             {
-                return l.IsNumber(pos) && (t != typeof(long) && t != typeof(ulong) || l.IsInteger(pos));
+                return type == LuaType.Number && (t != typeof(long) && t != typeof(ulong) || l.IsInteger(pos));
             }
             if (t == typeof(bool))
             {

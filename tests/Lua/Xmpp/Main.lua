@@ -35,6 +35,14 @@ function Tags()
     return xml, got[1], got[2], got[3], got[4], removed, e:HasTag("name"), e:HasAttribute("id"), tostring(e)
 end
 
+-- Text that reads as a number stays text.
+function NumericText()
+    local e = Dom.Element.New("item")
+    e:SetAttribute("ver", "1.0")
+    e:SetTag("phone", "0123")
+    return tostring(e)
+end
+
 function Presence()
     local p = client.Presence.New(enum("agsXMPP.protocol.client.ShowType", "away"), "In a meeting", 5)
     return tostring(p), tostring(p.Show), p.Status, p.Priority
