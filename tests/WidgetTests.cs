@@ -160,6 +160,16 @@ public class WidgetTests : StartedTest
     }
 
     [Fact]
+    public void AKeptLoopItemDestroyedWithItsListIsNotDestroyedAgainWhenItExpires()
+    {
+        GameObject template = Template();
+        Call("KeepItem", template);
+        UnityEngine.Object.Destroy(template.transform.parent.gameObject);
+        Program.Frame();
+        Assert.Equal(new object[] { 1.0 }, Call("Destroys"));
+    }
+
+    [Fact]
     public void MVVMComponentsReadBackWhatLuaWrote()
     {
         GameObject go = new GameObject("Form");

@@ -20,7 +20,7 @@ namespace UnityEngine
 
         public static void Destroy(Object obj)
         {
-            if ((object)obj != null)
+            if (obj != null)
             {
                 obj.OnDestroyObject();
             }

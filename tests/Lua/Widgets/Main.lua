@@ -110,6 +110,20 @@ function ShowHideShow(template)
         tostring(parts.Label)
 end
 
+-- Shows an item of the template and hides it, kept until it expires; counts its OnDestroy calls.
+function KeepItem(template)
+    local loop = GameEntry.LoopItem
+    loop.InstanceAutoReleaseInterval, loop.InstanceExpireTime = 0, 0
+    destroys = 0
+    local item = loop:ShowLoopItem(template, "Row", nil)
+    item.self = { OnDestroy = function() destroys = destroys + 1 end }
+    loop:HideLoopItem(item, nil)
+end
+
+function Destroys()
+    return destroys
+end
+
 function Declare(binding, command)
     binding.ComponentId = "title"
     binding.Component = "Text"
