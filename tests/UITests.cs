@@ -40,6 +40,14 @@ public class UITests : StartedTest
     }
 
     [Fact]
+    public void AFormClosedWhileCoveredIsNotPausedAfterItsClose()
+    {
+        Call("CoverClosesA");
+        Assert.Equal("A.setUIFormLogic A.OnOpen A.OnDepthChanged(3,1) B.setUIFormLogic B.OnOpen B.OnDepthChanged(3,2)"
+            + " A.OnCover A.OnClose B.OnDepthChanged(3,1)", Call("Calls")[0]);
+    }
+
+    [Fact]
     public void GetStringFormatsOrAnswersTheMissingKeyForm()
     {
         Assert.Equal(new object[] { "Hello Ann, you have 3 mails", "<NoKey>Missing" }, Call("Strings"));

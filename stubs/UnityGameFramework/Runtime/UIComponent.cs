@@ -29,7 +29,8 @@ namespace UnityGameFramework.Runtime
             }
 
             // Tells each form, from the top, its depth and whether it is covered, and paused (under a
-            // form that pauses covered forms).
+            // form that pauses covered forms). A hook that closes its form ends this refresh: the close
+            // refreshes the group.
             internal void Refresh()
             {
                 bool pause = false;
@@ -41,11 +42,19 @@ namespace UnityGameFramework.Runtime
                     {
                         form.DepthInUIGroup = i + 1;
                         form.Logic.OnDepthChanged(Depth, i + 1);
+                        if (form.UIGroup != this)
+                        {
+                            return;
+                        }
                     }
                     if (covered && !form.Covered)
                     {
                         form.Covered = true;
                         form.Logic.OnCover();
+                        if (form.UIGroup != this)
+                        {
+                            return;
+                        }
                     }
                     if (pause != form.Paused)
                     {
@@ -58,11 +67,19 @@ namespace UnityGameFramework.Runtime
                         {
                             form.Logic.OnResume();
                         }
+                        if (form.UIGroup != this)
+                        {
+                            return;
+                        }
                     }
                     if (!covered && form.Covered)
                     {
                         form.Covered = false;
                         form.Logic.OnReveal();
+                        if (form.UIGroup != this)
+                        {
+                            return;
+                        }
                     }
                     pause |= form.PauseCoveredUIForm;
                 }

@@ -47,6 +47,16 @@ function CloseB()
     return UI:HasUIForm(idB), UI:GetUIForm(idB) == nil, UI:IsValidUIForm(formB), UI:GetUIForm(idA) ~= nil
 end
 
+-- A closes itself when B, which pauses covered forms, covers it.
+function CoverClosesA()
+    local UI = GameEntry.UI
+    UI:AddUIGroup("Main", 3)
+    a, b = Form("A"), Form("B")
+    idA = UI:OpenUIForm("FormA", "Main", a)
+    function a.OnCover(self) Log("A.OnCover") UI:CloseUIForm(idA) end
+    UI:OpenUIForm("FormB", "Main", true, b)
+end
+
 function CloseBAgain()
     return pcall(GameEntry.UI.CloseUIForm, GameEntry.UI, idB)
 end
