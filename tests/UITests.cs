@@ -48,6 +48,12 @@ public class UITests : StartedTest
     }
 
     [Fact]
+    public void ClosingAllFormsSkipsOneAnEarlierCloseClosed()
+    {
+        Assert.Equal(new object[] { true, 0.0 }, Call("CloseAllWithACompanion"));
+    }
+
+    [Fact]
     public void GetStringFormatsOrAnswersTheMissingKeyForm()
     {
         Assert.Equal(new object[] { "Hello Ann, you have 3 mails", "<NoKey>Missing" }, Call("Strings"));

@@ -319,7 +319,10 @@ namespace UnityGameFramework.Runtime
         {
             foreach (UIForm form in GetAllLoadedUIForms())
             {
-                CloseUIForm(form, userData);
+                if (IsValidUIForm(form))
+                {
+                    CloseUIForm(form, userData);
+                }
             }
         }
 

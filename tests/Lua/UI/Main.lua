@@ -57,6 +57,18 @@ function CoverClosesA()
     UI:OpenUIForm("FormB", "Main", true, b)
 end
 
+-- A closes B with it; then every form is closed at once.
+function CloseAllWithACompanion()
+    local UI = GameEntry.UI
+    UI:AddUIGroup("Main", 3)
+    local a = Form("A")
+    UI:OpenUIForm("FormA", "Main", a)
+    local idB = UI:OpenUIForm("FormB", "Main", Form("B"))
+    UI:OpenUIForm("FormC", "Main", Form("C"))
+    function a.OnClose(self) UI:CloseUIForm(idB) end
+    return pcall(UI.CloseAllLoadedUIForms, UI), #UI:GetAllLoadedUIForms()
+end
+
 function CloseBAgain()
     return pcall(GameEntry.UI.CloseUIForm, GameEntry.UI, idB)
 end
