@@ -47,6 +47,28 @@ function CloseB()
     return UI:HasUIForm(idB), UI:GetUIForm(idB) == nil, UI:IsValidUIForm(formB), UI:GetUIForm(idA) ~= nil
 end
 
+-- A closes itself when B, which pauses covered forms, covers it.
+function CoverClosesA()
+    local UI = GameEntry.UI
+    UI:AddUIGroup("Main", 3)
+    a, b = Form("A"), Form("B")
+    idA = UI:OpenUIForm("FormA", "Main", a)
+    function a.OnCover(self) Log("A.OnCover") UI:CloseUIForm(idA) end
+    UI:OpenUIForm("FormB", "Main", true, b)
+end
+
+-- A closes B with it; then every form is closed at once.
+function CloseAllWithACompanion()
+    local UI = GameEntry.UI
+    UI:AddUIGroup("Main", 3)
+    local a = Form("A")
+    UI:OpenUIForm("FormA", "Main", a)
+    local idB = UI:OpenUIForm("FormB", "Main", Form("B"))
+    UI:OpenUIForm("FormC", "Main", Form("C"))
+    function a.OnClose(self) UI:CloseUIForm(idB) end
+    return pcall(UI.CloseAllLoadedUIForms, UI), #UI:GetAllLoadedUIForms()
+end
+
 function CloseBAgain()
     return pcall(GameEntry.UI.CloseUIForm, GameEntry.UI, idB)
 end
