@@ -111,6 +111,14 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void ACallTakesManyArguments()
+    {
+        object[] args = new object[60];
+        args[59] = "last";
+        Assert.Equal(new object[] { 60.0, "last" }, Call("LastArg", args));
+    }
+
+    [Fact]
     public void ActivatorCreatesAnObject()
     {
         Assert.Equal(typeof(LuaDebugTool).FullName, Call("ActivatorCreates")[0]);

@@ -97,6 +97,11 @@ namespace LuaInterface
             int top = l.GetTop();
             PushValue(l);
             args = args ?? new object[] { null };
+            if (!l.CheckStack(args.Length))
+            {
+                l.SetTop(top);
+                throw new LuaException("stack overflow");
+            }
             foreach (object arg in args)
             {
                 ToLua.Push(l, arg);

@@ -69,6 +69,10 @@ function PassTables()
     for i = 1, 2000 do GameEntry.Lua:CallFunction("Echo", { string.rep("x", 2000) .. i }) end
 end
 
+function LastArg(...)
+    return select("#", ...), (select(select("#", ...), ...))
+end
+
 function KeptAfterLuaGC()
     GameEntry.Lua:LuaGC()
     return collectgarbage("count") - beforeTables
