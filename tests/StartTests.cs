@@ -111,6 +111,15 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void LuaGCFreesUnsubscribedHandlers()
+    {
+        Call("SubscribeHandlers");
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.True((double)Call("KeptAfterLuaGC")[0] < 1000, "Lua still holds the handlers C# let go of");
+    }
+
+    [Fact]
     public void ACallTakesManyArguments()
     {
         object[] args = new object[60];

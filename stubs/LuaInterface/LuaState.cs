@@ -94,7 +94,7 @@ end";
         readonly Dictionary<Type, int> metaOfType = new Dictionary<Type, int>();
         readonly Dictionary<int, object> objects = new Dictionary<int, object>();
         readonly Dictionary<object, int> handles = new Dictionary<object, int>(new HandleComparer());
-        readonly List<LuaDelegate> luaDelegates = new List<LuaDelegate>();
+        readonly List<WeakReference> luaDelegates = new List<WeakReference>();
         readonly List<string> searchPaths = new List<string>();
         readonly ConcurrentQueue<int> unrefs = new ConcurrentQueue<int>();
         readonly int uboxRef;
@@ -647,9 +647,12 @@ end";
 
         public LuaDelegate GetLuaDelegate(LuaFunction func, LuaTable self)
         {
-            foreach (LuaDelegate d in luaDelegates)
+            // A target that C# let go of leaves the cache, so its function can be released.
+            luaDelegates.RemoveAll(w => !w.IsAlive);
+            foreach (WeakReference w in luaDelegates)
             {
-                if (d.func == func && Equals(d.self, self))
+                LuaDelegate d = w.Target as LuaDelegate;
+                if (d != null && d.func == func && Equals(d.self, self))
                 {
                     return d;
                 }
@@ -659,19 +662,23 @@ end";
 
         public void AddLuaDelegate(LuaDelegate target, LuaFunction func)
         {
-            luaDelegates.Add(target);
+            luaDelegates.Add(new WeakReference(target));
         }
 
         public void AddLuaDelegate(LuaDelegate target, LuaFunction func, LuaTable self)
         {
-            luaDelegates.Add(target);
+            luaDelegates.Add(new WeakReference(target));
         }
 
         // A removed delegate's function may still be running, so its reference is only dropped
-        // from the cache here and released with the state.
+        // from the cache here and released by the LuaGC after C# lets go of it.
         public void DelayDispose(LuaBaseRef reference)
         {
-            luaDelegates.RemoveAll(d => reference != null && (Equals(d.func, reference) || Equals(d.self, reference)));
+            luaDelegates.RemoveAll(w =>
+            {
+                LuaDelegate d = w.Target as LuaDelegate;
+                return d != null && reference != null && (Equals(d.func, reference) || Equals(d.self, reference));
+            });
         }
 
         public void Dispose()

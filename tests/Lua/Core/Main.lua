@@ -69,6 +69,18 @@ function PassTables()
     for i = 1, 2000 do GameEntry.Lua:CallFunction("Echo", { string.rep("x", 2000) .. i }) end
 end
 
+-- 2000 handlers of about 2 KB each are subscribed and unsubscribed again.
+function SubscribeHandlers()
+    collectgarbage("collect")
+    beforeTables = collectgarbage("count")
+    for i = 1, 2000 do
+        local big = string.rep("x", 2000) .. i
+        local handler = function() return big end
+        GameEntry.Event:Subscribe(78, handler)
+        GameEntry.Event:Unsubscribe(78, handler)
+    end
+end
+
 function LastArg(...)
     return select("#", ...), (select(select("#", ...), ...))
 end
