@@ -128,6 +128,14 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void ADestroyedObjectReachesLuaAsNil()
+    {
+        UnityEngine.GameObject go = new UnityEngine.GameObject("Gone");
+        UnityEngine.Object.Destroy(go);
+        Assert.Equal(true, Call("IsNil", go)[0]);
+    }
+
+    [Fact]
     public void ActivatorCreatesAnObject()
     {
         Assert.Equal(typeof(LuaDebugTool).FullName, Call("ActivatorCreates")[0]);

@@ -357,10 +357,10 @@ namespace LuaInterface
             return 1;
         }
 
-        // Pushes any C# value by its runtime type.
+        // Pushes any C# value by its runtime type; a destroyed engine object goes as nil.
         internal static void Push(Lua l, object o)
         {
-            if (o == null)
+            if (o == null || o is UnityEngine.Object && (UnityEngine.Object)o == null)
             {
                 l.PushNil();
                 return;

@@ -85,6 +85,10 @@ function LastArg(...)
     return select("#", ...), (select(select("#", ...), ...))
 end
 
+function IsNil(value)
+    return value == nil
+end
+
 function KeptAfterLuaGC()
     GameEntry.Lua:LuaGC()
     return collectgarbage("count") - beforeTables
