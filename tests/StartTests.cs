@@ -136,6 +136,15 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void AFailingIndexIsALuaException()
+    {
+        LuaTable module = lua.DoString("return setmetatable({}, { __index = function(t, k) error('no member ' .. k) end })");
+        Assert.Contains("no member OnPause", Assert.Throws<LuaException>(() => module.GetLuaFunction("OnPause")).Message);
+        lua.DoString("setmetatable(_G, { __index = function(t, k) error('undeclared ' .. k) end })");
+        Assert.Contains("undeclared NoSuchFunction", Assert.Throws<LuaException>(() => lua.GetFunction("NoSuchFunction")).Message);
+    }
+
+    [Fact]
     public void ActivatorCreatesAnObject()
     {
         Assert.Equal(typeof(LuaDebugTool).FullName, Call("ActivatorCreates")[0]);

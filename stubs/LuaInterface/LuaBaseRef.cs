@@ -155,9 +155,9 @@ namespace LuaInterface
             {
                 Lua l = state.Lua;
                 PushValue(l);
-                l.GetField(-1, key);
+                state.GetField(l, key);
                 object o = ToLua.ToObject(l, -1);
-                l.Pop(2);
+                l.Pop(1);
                 return o;
             }
             set

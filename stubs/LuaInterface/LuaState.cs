@@ -62,7 +62,7 @@ return mark, wrap, function(info)
     return v
   end })
   return meta
-end";
+end, function(t, key) return t[key] end";
 
         class ClassInfo
         {
@@ -102,6 +102,7 @@ end";
         readonly int newClassRef;
         readonly int wrapRef;
         readonly int markRef;
+        readonly int getRef;
         readonly int defaultMetaRef;
         ClassInfo current;
         int nextHandle;
@@ -128,7 +129,8 @@ end";
             lua.PushBoolean(true);
             lua.PushCFunction(Keep(new LuaCSFunction(CollectObject)));
             lua.PushCFunction(Keep(new LuaCSFunction(ToLua.op_ToString)));
-            lua.Call(3, 3);
+            lua.Call(3, 4);
+            getRef = lua.Ref(LuaRegistry.Index);
             newClassRef = lua.Ref(LuaRegistry.Index);
             wrapRef = lua.Ref(LuaRegistry.Index);
             markRef = lua.Ref(LuaRegistry.Index);
@@ -186,6 +188,21 @@ end";
             l.RawGetInteger(LuaRegistry.Index, markRef);
             l.PushString(msg);
             return 2;
+        }
+
+        // Replaces the table on top of the stack with its field, read under pcall: an __index that
+        // fails takes the table off and raises a LuaException with Lua's message.
+        internal void GetField(Lua l, string key)
+        {
+            l.RawGetInteger(LuaRegistry.Index, getRef);
+            l.Insert(-2);
+            l.PushString(key);
+            if (l.PCall(2, 1, 0) != LuaStatus.OK)
+            {
+                string msg = l.ToString(-1);
+                l.Pop(1);
+                throw new LuaException(msg);
+            }
         }
 
         ClassInfo NewClassInfo(Type type)
@@ -585,8 +602,7 @@ end";
                         lua.SetTop(top);
                         return null;
                     }
-                    lua.GetField(-1, part);
-                    lua.Remove(-2);
+                    GetField(lua, part);
                 }
                 object o = ToLua.ToObject(lua, -1);
                 lua.SetTop(top);
