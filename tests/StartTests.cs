@@ -111,6 +111,40 @@ public class LuaCoreTests : StartedTest
     }
 
     [Fact]
+    public void LuaGCFreesUnsubscribedHandlers()
+    {
+        Call("SubscribeHandlers");
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Assert.True((double)Call("KeptAfterLuaGC")[0] < 1000, "Lua still holds the handlers C# let go of");
+    }
+
+    [Fact]
+    public void ACallTakesManyArguments()
+    {
+        object[] args = new object[60];
+        args[59] = "last";
+        Assert.Equal(new object[] { 60.0, "last" }, Call("LastArg", args));
+    }
+
+    [Fact]
+    public void ADestroyedObjectReachesLuaAsNil()
+    {
+        UnityEngine.GameObject go = new UnityEngine.GameObject("Gone");
+        UnityEngine.Object.Destroy(go);
+        Assert.Equal(true, Call("IsNil", go)[0]);
+    }
+
+    [Fact]
+    public void AFailingIndexIsALuaException()
+    {
+        LuaTable module = lua.DoString("return setmetatable({}, { __index = function(t, k) error('no member ' .. k) end })");
+        Assert.Contains("no member OnPause", Assert.Throws<LuaException>(() => module.GetLuaFunction("OnPause")).Message);
+        lua.DoString("setmetatable(_G, { __index = function(t, k) error('undeclared ' .. k) end })");
+        Assert.Contains("undeclared NoSuchFunction", Assert.Throws<LuaException>(() => lua.GetFunction("NoSuchFunction")).Message);
+    }
+
+    [Fact]
     public void ActivatorCreatesAnObject()
     {
         Assert.Equal(typeof(LuaDebugTool).FullName, Call("ActivatorCreates")[0]);

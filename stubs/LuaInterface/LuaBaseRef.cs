@@ -97,6 +97,11 @@ namespace LuaInterface
             int top = l.GetTop();
             PushValue(l);
             args = args ?? new object[] { null };
+            if (!l.CheckStack(args.Length))
+            {
+                l.SetTop(top);
+                throw new LuaException("stack overflow");
+            }
             foreach (object arg in args)
             {
                 ToLua.Push(l, arg);
@@ -150,9 +155,9 @@ namespace LuaInterface
             {
                 Lua l = state.Lua;
                 PushValue(l);
-                l.GetField(-1, key);
+                state.GetField(l, key);
                 object o = ToLua.ToObject(l, -1);
-                l.Pop(2);
+                l.Pop(1);
                 return o;
             }
             set

@@ -62,7 +62,7 @@ return mark, wrap, function(info)
     return v
   end })
   return meta
-end";
+end, function(t, key) return t[key] end";
 
         class ClassInfo
         {
@@ -94,7 +94,7 @@ end";
         readonly Dictionary<Type, int> metaOfType = new Dictionary<Type, int>();
         readonly Dictionary<int, object> objects = new Dictionary<int, object>();
         readonly Dictionary<object, int> handles = new Dictionary<object, int>(new HandleComparer());
-        readonly List<LuaDelegate> luaDelegates = new List<LuaDelegate>();
+        readonly List<WeakReference> luaDelegates = new List<WeakReference>();
         readonly List<string> searchPaths = new List<string>();
         readonly ConcurrentQueue<int> unrefs = new ConcurrentQueue<int>();
         readonly int uboxRef;
@@ -102,6 +102,7 @@ end";
         readonly int newClassRef;
         readonly int wrapRef;
         readonly int markRef;
+        readonly int getRef;
         readonly int defaultMetaRef;
         ClassInfo current;
         int nextHandle;
@@ -128,7 +129,8 @@ end";
             lua.PushBoolean(true);
             lua.PushCFunction(Keep(new LuaCSFunction(CollectObject)));
             lua.PushCFunction(Keep(new LuaCSFunction(ToLua.op_ToString)));
-            lua.Call(3, 3);
+            lua.Call(3, 4);
+            getRef = lua.Ref(LuaRegistry.Index);
             newClassRef = lua.Ref(LuaRegistry.Index);
             wrapRef = lua.Ref(LuaRegistry.Index);
             markRef = lua.Ref(LuaRegistry.Index);
@@ -186,6 +188,21 @@ end";
             l.RawGetInteger(LuaRegistry.Index, markRef);
             l.PushString(msg);
             return 2;
+        }
+
+        // Replaces the table on top of the stack with its field, read under pcall: an __index that
+        // fails takes the table off and raises a LuaException with Lua's message.
+        internal void GetField(Lua l, string key)
+        {
+            l.RawGetInteger(LuaRegistry.Index, getRef);
+            l.Insert(-2);
+            l.PushString(key);
+            if (l.PCall(2, 1, 0) != LuaStatus.OK)
+            {
+                string msg = l.ToString(-1);
+                l.Pop(1);
+                throw new LuaException(msg);
+            }
         }
 
         ClassInfo NewClassInfo(Type type)
@@ -585,8 +602,7 @@ end";
                         lua.SetTop(top);
                         return null;
                     }
-                    lua.GetField(-1, part);
-                    lua.Remove(-2);
+                    GetField(lua, part);
                 }
                 object o = ToLua.ToObject(lua, -1);
                 lua.SetTop(top);
@@ -647,9 +663,12 @@ end";
 
         public LuaDelegate GetLuaDelegate(LuaFunction func, LuaTable self)
         {
-            foreach (LuaDelegate d in luaDelegates)
+            // A target that C# let go of leaves the cache, so its function can be released.
+            luaDelegates.RemoveAll(w => !w.IsAlive);
+            foreach (WeakReference w in luaDelegates)
             {
-                if (d.func == func && Equals(d.self, self))
+                LuaDelegate d = w.Target as LuaDelegate;
+                if (d != null && d.func == func && Equals(d.self, self))
                 {
                     return d;
                 }
@@ -659,19 +678,23 @@ end";
 
         public void AddLuaDelegate(LuaDelegate target, LuaFunction func)
         {
-            luaDelegates.Add(target);
+            luaDelegates.Add(new WeakReference(target));
         }
 
         public void AddLuaDelegate(LuaDelegate target, LuaFunction func, LuaTable self)
         {
-            luaDelegates.Add(target);
+            luaDelegates.Add(new WeakReference(target));
         }
 
         // A removed delegate's function may still be running, so its reference is only dropped
-        // from the cache here and released with the state.
+        // from the cache here and released by the LuaGC after C# lets go of it.
         public void DelayDispose(LuaBaseRef reference)
         {
-            luaDelegates.RemoveAll(d => reference != null && (Equals(d.func, reference) || Equals(d.self, reference)));
+            luaDelegates.RemoveAll(w =>
+            {
+                LuaDelegate d = w.Target as LuaDelegate;
+                return d != null && reference != null && (Equals(d.func, reference) || Equals(d.self, reference));
+            });
         }
 
         public void Dispose()
