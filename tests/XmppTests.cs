@@ -65,6 +65,12 @@ public class XmppTests : StartedTest
     }
 
     [Fact]
+    public void ReplaceChildTakesThePlaceOfAParsedChild()
+    {
+        Assert.Equal("<query xmlns=\"jabber:iq:roster\"><item /></query>", Call("ReplaceChild")[0]);
+    }
+
+    [Fact]
     public void EventArgsGiveBackSenderAndArgs()
     {
         Assert.Equal(new object[] { true, true, true, true, true, true }, Call("EventArgs"));

@@ -80,6 +80,13 @@ function InnerXml()
     return item.TagName, item:GetAttribute("jid"), item:GetTag("group"), item.LastNode.Index, query.LastNode.Index, tostring(query)
 end
 
+-- A child read from XML is in its parent's namespace, as is one added without a namespace.
+function ReplaceChild()
+    local query = Dom.Element.New("query", "jabber:iq:roster", "<item/>")
+    query:ReplaceChild(Dom.Element.New("item"))
+    return tostring(query)
+end
+
 function EventArgs()
     local error = Dom.Element.New("failure", "urn:ietf:params:xml:ns:xmpp-sasl", "<not-authorized/>")
     local results = {}
@@ -118,7 +125,7 @@ function Errors()
 end
 
 function Main()
-    for _, job in ipairs({ "Message", "Tags", "Presence", "RosterGroups", "GroupTable", "SwitchDirection", "InnerXml", "EventArgs", "Errors" }) do
+    for _, job in ipairs({ "Message", "Tags", "Presence", "RosterGroups", "GroupTable", "SwitchDirection", "InnerXml", "ReplaceChild", "EventArgs", "Errors" }) do
         print(job, _G[job]())
     end
 end
