@@ -39,11 +39,11 @@ public class UnityGameFramework_Runtime_LuaEventArgsWrap
 			}
 			else if (count == 2)
 			{
-				int id2 = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
+				int id = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 				// Any Lua value is accepted as user data, including tables and nil.
 				object data = LuaInterface.ToLua.ToVarObject(L, 2);
-				UnityGameFramework.Runtime.LuaEventArgs obj2 = new UnityGameFramework.Runtime.LuaEventArgs(id2, data);
-				LuaInterface.ToLua.PushSealed<UnityGameFramework.Runtime.LuaEventArgs>(L, obj2);
+				UnityGameFramework.Runtime.LuaEventArgs obj = new UnityGameFramework.Runtime.LuaEventArgs(id, data);
+				LuaInterface.ToLua.PushSealed<UnityGameFramework.Runtime.LuaEventArgs>(L, obj);
 				result = 1;
 			}
 			else
