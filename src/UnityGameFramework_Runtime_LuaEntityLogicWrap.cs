@@ -45,8 +45,8 @@ public class UnityGameFramework_Runtime_LuaEntityLogicWrap
 			float speed = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
 			bool checkNeedTurnRound = LuaInterface.LuaDLL.luaL_checkboolean(L, 5);
 			LuaInterface.LuaFunction turnRoundCallback = LuaInterface.ToLua.CheckLuaFunction(L, 6);
-			LuaInterface.LuaFunction luaFunction = LuaInterface.ToLua.CheckLuaFunction(L, 7);
-			Tween o = luaEntityLogic.SetFishPath(path, time, speed, checkNeedTurnRound, turnRoundCallback, luaFunction);
+			LuaInterface.LuaFunction finishCallback = LuaInterface.ToLua.CheckLuaFunction(L, 7);
+			Tween o = luaEntityLogic.SetFishPath(path, time, speed, checkNeedTurnRound, turnRoundCallback, finishCallback);
 			// The tween goes back to the caller, so the script holds a handle to the path movement
 			// it started.
 			LuaInterface.ToLua.PushObject(L, o);
@@ -92,8 +92,8 @@ public class UnityGameFramework_Runtime_LuaEntityLogicWrap
 			// receiver is nil, the index message is reported instead of a raw cast error.
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			UnityGameFramework.Runtime.LuaEntityLogic luaEntityLogic = (UnityGameFramework.Runtime.LuaEntityLogic)o;
-			LuaInterface.LuaTable o2 = luaEntityLogic.luaModule;
-			LuaInterface.ToLua.Push(L, o2);
+			LuaInterface.LuaTable luaModule = luaEntityLogic.luaModule;
+			LuaInterface.ToLua.Push(L, luaModule);
 			result = 1;
 		}
 		catch (Exception e)
