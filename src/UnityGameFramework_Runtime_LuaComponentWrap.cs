@@ -80,9 +80,9 @@ public class UnityGameFramework_Runtime_LuaComponentWrap
 			// gives gettop 4, so 2 args are read starting at index 3.
 			int count = LuaInterface.LuaDLL.lua_gettop(L);
 			UnityGameFramework.Runtime.LuaComponent luaComponent = (UnityGameFramework.Runtime.LuaComponent)LuaInterface.ToLua.CheckObject<UnityGameFramework.Runtime.LuaComponent>(L, 1);
-			string methodName = LuaInterface.ToLua.CheckString(L, 2);
+			string funcName = LuaInterface.ToLua.CheckString(L, 2);
 			object[] args = LuaInterface.ToLua.ToParamsObject(L, 3, count - 2);
-			object[] returns = luaComponent.CallFunction(methodName, args);
+			object[] returns = luaComponent.CallFunction(funcName, args);
 			// The whole returns array is pushed as a single Lua value, so the result count is one.
 			LuaInterface.ToLua.Push(L, returns);
 			result = 1;
@@ -144,8 +144,8 @@ public class UnityGameFramework_Runtime_LuaComponentWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			UnityGameFramework.Runtime.LuaComponent luaComponent = (UnityGameFramework.Runtime.LuaComponent)LuaInterface.ToLua.CheckObject<UnityGameFramework.Runtime.LuaComponent>(L, 1);
-			string methodName = LuaInterface.ToLua.CheckString(L, 2);
-			LuaInterface.LuaFunction o = luaComponent.GetFunction(methodName);
+			string funcName = LuaInterface.ToLua.CheckString(L, 2);
+			LuaInterface.LuaFunction o = luaComponent.GetFunction(funcName);
 			LuaInterface.ToLua.PushObject(L, o);
 			result = 1;
 		}
