@@ -7,14 +7,14 @@ using DG.Tweening;
 public partial class DelegateFactory
 {
     /// <summary>
-    /// Turns a Lua function into the engine's float getter. If flag is false, self is not used at
+    /// Turns a Lua function into DOTween's float getter. If flag is false, self is not used at
     /// all and the delegate is bound to Call. If flag is true, self goes into the wrapper and the
     /// delegate is bound to CallWithSelf.
     /// </summary>
     public DOGetter<float> DG_Tweening_Core_DOGetter_float(LuaFunction func, LuaTable self, bool flag)
     {
         // A missing function is not an error. The caller gets a getter that always yields 0, so
-        // the engine never holds a null getter.
+        // DOTween never holds a null getter.
         if(func == null)
         {
             DOGetter<float> null_func = delegate()
