@@ -21,13 +21,13 @@ public class GameFramework_Procedure_ProcedureLuaAdapterWrap
 		try
 		{
 			int count = LuaInterface.LuaDLL.lua_gettop(L);
-			// Exactly one argument, the script path, is accepted; any other count raises a Lua
+			// Exactly one argument, the Lua module name, is accepted; any other count raises a Lua
 			// error.
 			if (count == 1)
 			{
 				// CheckString raises a Lua error when argument 1 is not a string.
-				string LuaScriptPath = LuaInterface.ToLua.CheckString(L, 1);
-				GameFramework.Procedure.ProcedureLuaAdapter obj = new GameFramework.Procedure.ProcedureLuaAdapter(LuaScriptPath);
+				string luaModuleName = LuaInterface.ToLua.CheckString(L, 1);
+				GameFramework.Procedure.ProcedureLuaAdapter obj = new GameFramework.Procedure.ProcedureLuaAdapter(luaModuleName);
 				LuaInterface.ToLua.PushObject(L, obj);
 				return 1;
 			}
