@@ -32,31 +32,31 @@ public class UnityGameFramework_Runtime_TimerComponentWrap
 				// Lua doubles are truncated into uint, so 1.5 becomes 1.
 				uint delayTime = (uint)LuaDLL.luaL_checknumber(L, 2);
 				uint repeat = (uint)LuaDLL.luaL_checknumber(L, 3);
-				ulong n = timerComponent.AddTimer(delayTime, repeat);
+				ulong timerId = timerComponent.AddTimer(delayTime, repeat);
 				// The id is pushed as a 64-bit integer rather than a Lua number so ids above 2^53
 				// keep every bit; RemoveTimer reads it back with the matching uint64 check.
-				LuaDLL.tolua_pushuint64(L, n);
+				LuaDLL.tolua_pushuint64(L, timerId);
 				result = 1;
 			}
 			else if (num == 4)
 			{
-				UnityGameFramework.Runtime.TimerComponent timerComponent2 = (UnityGameFramework.Runtime.TimerComponent)ToLua.CheckObject<UnityGameFramework.Runtime.TimerComponent>(L, 1);
-				uint delayTime2 = (uint)LuaDLL.luaL_checknumber(L, 2);
-				uint repeat2 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				UnityGameFramework.Runtime.TimerComponent timerComponent = (UnityGameFramework.Runtime.TimerComponent)ToLua.CheckObject<UnityGameFramework.Runtime.TimerComponent>(L, 1);
+				uint delayTime = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint repeat = (uint)LuaDLL.luaL_checknumber(L, 3);
 				GameFramework.Timer.TimerTrigger trigger = (GameFramework.Timer.TimerTrigger)ToLua.CheckDelegate<GameFramework.Timer.TimerTrigger>(L, 4);
-				ulong n2 = timerComponent2.AddTimer(delayTime2, repeat2, trigger);
-				LuaDLL.tolua_pushuint64(L, n2);
+				ulong timerId = timerComponent.AddTimer(delayTime, repeat, trigger);
+				LuaDLL.tolua_pushuint64(L, timerId);
 				result = 1;
 			}
 			else if (num == 5)
 			{
-				UnityGameFramework.Runtime.TimerComponent timerComponent3 = (UnityGameFramework.Runtime.TimerComponent)ToLua.CheckObject<UnityGameFramework.Runtime.TimerComponent>(L, 1);
-				uint delayTime3 = (uint)LuaDLL.luaL_checknumber(L, 2);
-				uint repeat3 = (uint)LuaDLL.luaL_checknumber(L, 3);
-				GameFramework.Timer.TimerTrigger trigger2 = (GameFramework.Timer.TimerTrigger)ToLua.CheckDelegate<GameFramework.Timer.TimerTrigger>(L, 4);
+				UnityGameFramework.Runtime.TimerComponent timerComponent = (UnityGameFramework.Runtime.TimerComponent)ToLua.CheckObject<UnityGameFramework.Runtime.TimerComponent>(L, 1);
+				uint delayTime = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint repeat = (uint)LuaDLL.luaL_checknumber(L, 3);
+				GameFramework.Timer.TimerTrigger trigger = (GameFramework.Timer.TimerTrigger)ToLua.CheckDelegate<GameFramework.Timer.TimerTrigger>(L, 4);
 				object arg = ToLua.ToVarObject(L, 5);
-				ulong n3 = timerComponent3.AddTimer(delayTime3, repeat3, trigger2, arg);
-				LuaDLL.tolua_pushuint64(L, n3);
+				ulong timerId = timerComponent.AddTimer(delayTime, repeat, trigger, arg);
+				LuaDLL.tolua_pushuint64(L, timerId);
 				result = 1;
 			}
 			else
