@@ -412,7 +412,7 @@ public class TableViewWrap
             TableView view = (TableView)obj;
             // CheckDelegate wraps the Lua function as an Action<GameObject,int>. Plain assignment
             // replaces any earlier callback rather than adding to it.
-            System.Action<UnityEngine.GameObject,int> value = (System.Action<UnityEngine.GameObject,int>)(object)LuaInterface.ToLua.CheckDelegate<System.Action<UnityEngine.GameObject,int>>(L, 2);
+            System.Action<UnityEngine.GameObject,int> value = (System.Action<UnityEngine.GameObject,int>)LuaInterface.ToLua.CheckDelegate<System.Action<UnityEngine.GameObject,int>>(L, 2);
             view.SetItemCall = value;
             return 0;
         }
