@@ -62,12 +62,12 @@ public class UnityEngine_UI_LuaLineChartWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			UnityEngine.Object @object = (UnityEngine.Object)ToLua.ToObject(L, 1);
+			UnityEngine.Object object1 = (UnityEngine.Object)ToLua.ToObject(L, 1);
 			UnityEngine.Object object2 = (UnityEngine.Object)ToLua.ToObject(L, 2);
 			// This uses UnityEngine.Object's == overload, so a destroyed chart compares equal to
 			// nil. ToObject does no type check, so a non-Object argument throws on the cast and is
 			// reported through the catch.
-			bool flag = @object == object2;
+			bool flag = object1 == object2;
 			LuaDLL.lua_pushboolean(L, flag);
 			return 1;
 		}
@@ -421,9 +421,9 @@ public class UnityEngine_UI_LuaLineChartWrap
 			// One argument builds a plain callback from the Lua function. Two or more builds one
 			// bound to the table in slot 2 as self, so a Lua method can serve as the handler. With
 			// no arguments, the function check fails and raises a Lua error.
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			LuaFunction func = ToLua.CheckLuaFunction(L, 1);
-			if (num == 1)
+			if (count == 1)
 			{
 				Delegate d = DelegateTraits<UnityEngine.UI.LuaLineChart.OnSuccessDraw>.Create(func);
 				ToLua.Push(L, d);
@@ -431,8 +431,8 @@ public class UnityEngine_UI_LuaLineChartWrap
 			else
 			{
 				LuaTable self = ToLua.CheckLuaTable(L, 2);
-				Delegate d2 = DelegateTraits<UnityEngine.UI.LuaLineChart.OnSuccessDraw>.Create(func, self);
-				ToLua.Push(L, d2);
+				Delegate d = DelegateTraits<UnityEngine.UI.LuaLineChart.OnSuccessDraw>.Create(func, self);
+				ToLua.Push(L, d);
 			}
 			return 1;
 		}
