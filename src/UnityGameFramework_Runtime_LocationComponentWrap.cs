@@ -22,8 +22,7 @@ public class UnityGameFramework_Runtime_LocationComponentWrap
 			ToLua.CheckArgsCount(L, 1);
 			UnityGameFramework.Runtime.LocationComponent obj = (UnityGameFramework.Runtime.LocationComponent)ToLua.CheckObject<UnityGameFramework.Runtime.LocationComponent>(L, 1);
 			float[] result = obj.getLocation();
-			// The cast to Array makes Push take its array overload for the float[] result.
-			ToLua.Push(L, (Array)result);
+			ToLua.Push(L, result);
 			return 1;
 		}
 		catch (Exception e)
