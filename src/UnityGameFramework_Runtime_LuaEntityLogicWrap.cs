@@ -45,8 +45,8 @@ public class UnityGameFramework_Runtime_LuaEntityLogicWrap
 			float speed = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
 			bool checkNeedTurnRound = LuaInterface.LuaDLL.luaL_checkboolean(L, 5);
 			LuaInterface.LuaFunction turnRoundCallback = LuaInterface.ToLua.CheckLuaFunction(L, 6);
-			LuaInterface.LuaFunction luaFunction = LuaInterface.ToLua.CheckLuaFunction(L, 7);
-			Tween o = luaEntityLogic.SetFishPath(path, time, speed, checkNeedTurnRound, turnRoundCallback, luaFunction);
+			LuaInterface.LuaFunction finishCallback = LuaInterface.ToLua.CheckLuaFunction(L, 7);
+			Tween o = luaEntityLogic.SetFishPath(path, time, speed, checkNeedTurnRound, turnRoundCallback, finishCallback);
 			// The tween goes back to the caller, so the script holds a handle to the path movement
 			// it started.
 			LuaInterface.ToLua.PushObject(L, o);

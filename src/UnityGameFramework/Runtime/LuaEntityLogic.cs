@@ -79,9 +79,9 @@ namespace UnityGameFramework.Runtime
         /// Puts the entity on the path's first point and moves it through the others over time
         /// seconds, speed scaling the pace. Where the path turns back (its horizontal direction
         /// reverses, so the fish has to face the other way), turnRoundCallback gets the waypoint's
-        /// index when checkNeedTurnRound is set; luaFunction is called once at the last point.
+        /// index when checkNeedTurnRound is set; finishCallback is called once at the last point.
         /// </summary>
-        public Tween SetFishPath(Vector3[] path, float time, float speed, bool checkNeedTurnRound, LuaFunction turnRoundCallback, LuaFunction luaFunction)
+        public Tween SetFishPath(Vector3[] path, float time, float speed, bool checkNeedTurnRound, LuaFunction turnRoundCallback, LuaFunction finishCallback)
         {
             CachedTransform.position = path[0];
             Tween tween = CachedTransform.DOPath(path, time)
@@ -93,7 +93,7 @@ namespace UnityGameFramework.Runtime
                         turnRoundCallback.Call(index);
                     }
                 })
-                .OnComplete(() => luaFunction.Call());
+                .OnComplete(() => finishCallback.Call());
             tween.timeScale = speed;
             return tween;
         }
