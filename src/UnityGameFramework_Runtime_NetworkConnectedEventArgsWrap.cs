@@ -28,8 +28,8 @@ public class UnityGameFramework_Runtime_NetworkConnectedEventArgsWrap
 			{
 				// The framework-level connected event is wrapped into the Unity runtime event
 				// args.
-				GameFramework.Network.NetworkConnectedEventArgs userData = (GameFramework.Network.NetworkConnectedEventArgs)ToLua.CheckObject(L, 1, typeof(GameFramework.Network.NetworkConnectedEventArgs));
-				UnityGameFramework.Runtime.NetworkConnectedEventArgs eventArgs = new UnityGameFramework.Runtime.NetworkConnectedEventArgs(userData);
+				GameFramework.Network.NetworkConnectedEventArgs frameworkEventArgs = (GameFramework.Network.NetworkConnectedEventArgs)ToLua.CheckObject(L, 1, typeof(GameFramework.Network.NetworkConnectedEventArgs));
+				UnityGameFramework.Runtime.NetworkConnectedEventArgs eventArgs = new UnityGameFramework.Runtime.NetworkConnectedEventArgs(frameworkEventArgs);
 				ToLua.PushSealed<UnityGameFramework.Runtime.NetworkConnectedEventArgs>(L, eventArgs);
 				result = 1;
 			}
