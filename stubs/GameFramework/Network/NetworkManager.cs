@@ -1,4 +1,4 @@
-// Stand-in for Game Framework: NetworkManager and its NetworkChannel, which the network issue fills.
+// Stand-in for Game Framework: NetworkManager, the outer class of NetworkChannel (whose stand-in is NetworkChannel.cs).
 namespace GameFramework.Network
 {
     public sealed partial class NetworkManager
