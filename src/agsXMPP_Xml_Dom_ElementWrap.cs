@@ -104,7 +104,7 @@ public class agsXMPP_Xml_Dom_ElementWrap
 				// With two arguments, the second one must pass the boolean or the string test. Any
 				// other type falls through to the error below instead of being coerced.
 				string _tagname = LuaInterface.ToLua.CheckString(L, 1);
-				bool _addTagDelimiter = LuaDLL.lua_toboolean(L, 2); ;
+				bool _addTagDelimiter = LuaDLL.lua_toboolean(L, 2);
 				agsXMPP.Xml.Dom.Element obj = new agsXMPP.Xml.Dom.Element(_tagname, _addTagDelimiter);
 				LuaInterface.ToLua.PushObject(L, obj);
 				return 1;
