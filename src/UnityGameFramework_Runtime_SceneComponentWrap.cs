@@ -43,8 +43,8 @@ public class UnityGameFramework_Runtime_SceneComponentWrap
 			// a count of 2.
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-			string text = LuaInterface.ToLua.CheckString(L, 2);
-			bool b = sceneComponent.SceneIsLoaded(text);
+			string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
+			bool b = sceneComponent.SceneIsLoaded(sceneAssetName);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
 			result = 1;
 		}
@@ -84,8 +84,8 @@ public class UnityGameFramework_Runtime_SceneComponentWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-			string text = LuaInterface.ToLua.CheckString(L, 2);
-			bool b = sceneComponent.SceneIsLoading(text);
+			string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
+			bool b = sceneComponent.SceneIsLoading(sceneAssetName);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
 			result = 1;
 		}
@@ -123,8 +123,8 @@ public class UnityGameFramework_Runtime_SceneComponentWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-			string text = LuaInterface.ToLua.CheckString(L, 2);
-			bool b = sceneComponent.SceneIsUnloading(text);
+			string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
+			bool b = sceneComponent.SceneIsUnloading(sceneAssetName);
 			LuaInterface.LuaDLL.lua_pushboolean(L, b);
 			result = 1;
 		}
@@ -166,18 +166,18 @@ public class UnityGameFramework_Runtime_SceneComponentWrap
 			if (num == 2)
 			{
 				UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-				string text = LuaInterface.ToLua.CheckString(L, 2);
-				sceneComponent.LoadScene(text);
+				string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
+				sceneComponent.LoadScene(sceneAssetName);
 				// Nothing is pushed, so the Lua call returns no values.
 				result = 0;
 			}
 			else if (num == 3)
 			{
-				UnityGameFramework.Runtime.SceneComponent sceneComponent2 = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-				string text2 = LuaInterface.ToLua.CheckString(L, 2);
+				UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
+				string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
 				// Any Lua value is accepted here and passed through untouched as userData.
 				object userData = LuaInterface.ToLua.ToVarObject(L, 3);
-				sceneComponent2.LoadScene(text2, userData);
+				sceneComponent.LoadScene(sceneAssetName, userData);
 				result = 0;
 			}
 			else
@@ -210,10 +210,10 @@ public class UnityGameFramework_Runtime_SceneComponentWrap
 			}
 			else if (num == 3)
 			{
-				UnityGameFramework.Runtime.SceneComponent sceneComponent2 = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
-				string sceneAssetName2 = LuaInterface.ToLua.CheckString(L, 2);
+				UnityGameFramework.Runtime.SceneComponent sceneComponent = (UnityGameFramework.Runtime.SceneComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.SceneComponent));
+				string sceneAssetName = LuaInterface.ToLua.CheckString(L, 2);
 				object userData = LuaInterface.ToLua.ToVarObject(L, 3);
-				sceneComponent2.UnloadScene(sceneAssetName2, userData);
+				sceneComponent.UnloadScene(sceneAssetName, userData);
 				result = 0;
 			}
 			else
