@@ -52,8 +52,8 @@ public class UnityGameFramework_Runtime_ObjectPoolComponentWrap
 			{
 				UnityGameFramework.Runtime.ObjectPoolComponent objectPoolComponent = (UnityGameFramework.Runtime.ObjectPoolComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.ObjectPoolComponent));
 				Type type = LuaInterface.ToLua.CheckMonoType(L, 2);
-				string text = LuaInterface.ToLua.CheckString(L, 3);
-				bool flag = objectPoolComponent.HasObjectPool(type, text);
+				string name = LuaInterface.ToLua.CheckString(L, 3);
+				bool flag = objectPoolComponent.HasObjectPool(type, name);
 				LuaDLL.lua_pushboolean(L, flag);
 				result = 1;
 			}
@@ -87,8 +87,8 @@ public class UnityGameFramework_Runtime_ObjectPoolComponentWrap
 			{
 				UnityGameFramework.Runtime.ObjectPoolComponent objectPoolComponent = (UnityGameFramework.Runtime.ObjectPoolComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.ObjectPoolComponent));
 				Type type = LuaInterface.ToLua.CheckMonoType(L, 2);
-				string text = LuaInterface.ToLua.CheckString(L, 3);
-				GameFramework.ObjectPool.ObjectPoolBase objectPool = objectPoolComponent.GetObjectPool(type, text);
+				string name = LuaInterface.ToLua.CheckString(L, 3);
+				GameFramework.ObjectPool.ObjectPoolBase objectPool = objectPoolComponent.GetObjectPool(type, name);
 				LuaInterface.ToLua.PushObject(L, objectPool);
 				result = 1;
 			}
@@ -378,8 +378,8 @@ public class UnityGameFramework_Runtime_ObjectPoolComponentWrap
 			{
 				UnityGameFramework.Runtime.ObjectPoolComponent objectPoolComponent = (UnityGameFramework.Runtime.ObjectPoolComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.ObjectPoolComponent));
 				Type type = LuaInterface.ToLua.CheckMonoType(L, 2);
-				string text = LuaInterface.ToLua.CheckString(L, 3);
-				bool flag = objectPoolComponent.DestroyObjectPool(type, text);
+				string name = LuaInterface.ToLua.CheckString(L, 3);
+				bool flag = objectPoolComponent.DestroyObjectPool(type, name);
 				LuaDLL.lua_pushboolean(L, flag);
 				result = 1;
 			}
