@@ -49,9 +49,9 @@ public class UnityGameFramework_Runtime_VersionListUpdateFailureEventArgsWrap
 				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityGameFramework.Runtime.VersionListUpdateFailureEventArgs.New");
 			}
 		}
-		catch (Exception e2)
+		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e2);
+			result = LuaDLL.toluaL_exception(L, e);
 		}
 		return result;
 	}
