@@ -171,7 +171,7 @@ public class UnityGameFramework_Runtime_DataTableComponentWrap
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			UnityGameFramework.Runtime.DataTableComponent obj = (UnityGameFramework.Runtime.DataTableComponent)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityGameFramework.Runtime.DataTableComponent));
 			GameFramework.DataTable.DataTableBase[] o = obj.GetAllDataTables();
-			// The array reaches Lua as a managed array object, not as a Lua table.
+			// The array reaches Lua as a table.
 			LuaInterface.ToLua.Push(L, o);
 			return 1;
 		}

@@ -49,7 +49,7 @@ public class UnityGameFramework_Runtime_ResourceComponentWrap
 		L.RegVar("ResourceMode", get_ResourceMode, null);
 		L.RegVar("ReadWritePathType", get_ReadWritePathType, null);
 		L.RegVar("CurrentVariant", get_CurrentVariant, null);
-		// These properties have both a getter and a setter, so Lua scripts can change the running
+		// The properties that have a setter as well let Lua scripts change the running
 		// component's settings at run time.
 		L.RegVar("UnloadUnusedAssetsInterval", get_UnloadUnusedAssetsInterval, set_UnloadUnusedAssetsInterval);
 		L.RegVar("ApplicableGameVersion", get_ApplicableGameVersion, null);

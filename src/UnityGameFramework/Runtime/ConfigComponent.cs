@@ -15,7 +15,8 @@ namespace UnityGameFramework.Runtime
         public const string BuildInfoFileName = "BuildInfo.txt";
         public const string DefaultDictionaryFileName = "DefaultDictionary.txt";
 
-        // Set on the component in the scene; the start sets none.
+        // The device model config is set on the component in the scene (the start sets none); the
+        // build info by InitBuildInfo.
         GameFramework.Config.DeviceModelConfig deviceModelConfig;
         GameFramework.Config.BuildInfo buildInfo;
 
