@@ -181,7 +181,7 @@ namespace GameFramework.Localstorage
         /// <summary>
         /// 触发成功事件。
         /// </summary>
-        /// <param name="sender">本地储存通信对象管理器。</param>
+        /// <param name="sender">本地储存辅助器。</param>
         /// <param name="e">内部事件。</param>
         private void OnConnectSuccess(object sender, LocalstorageConnectSuccessEventArgs e)
         {
@@ -196,7 +196,7 @@ namespace GameFramework.Localstorage
         /// <summary>
         /// 触发失败事件。
         /// </summary>
-        /// <param name="sender">本地储存管理器。</param>
+        /// <param name="sender">本地储存辅助器。</param>
         /// <param name="e">内部事件。</param>
         private void OnConnectFaild(object sender, LocalstorageConnectFaildEventArgs e)
         {
